@@ -7,7 +7,7 @@ namespace Unity.VisualScripting.Generated.Aot
 	using Unity.VisualScripting;
 
 	[UnityEngine.Scripting.PreserveAttribute]
-	public class AotStubs
+	public partial class AotStubs
 	{
 		/// <summary>
 		/// Equality stub for AnchoredJoint2D. The name carries the graph-facing type, but the

@@ -14,8 +14,7 @@ namespace Unity.VisualScripting.Generated.Aot
 	/// method keeps these stubs from being stripped even though nothing calls them. The methods
 	/// only need to compile; their results are never read.
 	/// </summary>
-	[Preserve]
-	public class AotStubs
+	public partial class AotStubs
 	{
 		#region TMPro_TMP_SubMeshUI_op_Equality
 
