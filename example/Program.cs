@@ -29,14 +29,18 @@ public static class Program
         {
             if (line.Trim().Length > 0)
             {
-                Console.WriteLine(Run(line.Split(' ', StringSplitOptions.RemoveEmptyEntries)));
+                Console.WriteLine(Run(line));
                 Console.WriteLine(Status());
             }
         }
     }
 
-    static string Run(string[] words)
+    /// <summary>
+    /// Carries out one typed command and says what it did.
+    /// </summary>
+    public static string Run(string line)
     {
+        string[] words = line.Split(' ', StringSplitOptions.RemoveEmptyEntries);
         string[] rest = words.Skip(1).ToArray();
         KeyCode[] keys = rest.Select(k => Enum.TryParse(k, true, out KeyCode key) && key != KeyCode.None ? key : KeyCode.None).ToArray();
         float[] numbers = rest.Select(n => float.TryParse(n, NumberStyles.Float, CultureInfo.InvariantCulture, out float f) ? f : float.NaN).ToArray();

@@ -17,9 +17,7 @@ namespace UnityEngine
         DownArrow,
         LeftArrow,
         RightArrow,
-        Mouse0,
-        Mouse1,
-        Mouse2
+        Mouse0
     }
 
     public static class Input
@@ -34,7 +32,7 @@ namespace UnityEngine
         public static Vector3 mousePosition { get; set; }
 
         /// <summary>
-        /// Host-side: holds or releases a key (or a mouse button, Mouse0 to Mouse2) from the next frame on.
+        /// Host-side: holds or releases a key (or the left mouse button, Mouse0) from the next frame on.
         /// </summary>
         public static void SetKey(KeyCode key, bool down)
         {
