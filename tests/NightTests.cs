@@ -1,4 +1,3 @@
-using System.Linq;
 using Pathfinding;
 using UnityEngine;
 using Xunit;
