@@ -141,5 +141,8 @@ public static class Program
         return status;
     }
 
-    static int ActiveChildren(string name) => GameObject.Find(name).transform.Cast<Transform>().Count(t => t.gameObject.activeSelf);
+    /// <summary>
+    /// The icons shown under a HUD object, as the status line counts them.
+    /// </summary>
+    public static int ActiveChildren(string name) => GameObject.Find(name).transform.Cast<Transform>().Count(t => t.gameObject.activeSelf);
 }

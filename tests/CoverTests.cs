@@ -14,18 +14,18 @@ public class CoverTests : SceneTest
         Play("wait 0.1");
         Assert.True(first == null);
         Assert.Equal(1, Cover.stickCount);
-        Assert.Equal(1, ActiveChildren("StickIcons"));
+        Assert.Equal(1, Program.ActiveChildren("StickIcons"));
         Assert.Contains("stick", AudioSource.heard);
 
         GameObject[] more = Enumerable.Range(0, 3).Select(i => Place(Spawner.sticksSettings.prefab, 0f, 0.6f)).ToArray();
         Play("wait 0.1");
         Assert.Equal(3, Cover.stickCount);
-        Assert.Equal(3, ActiveChildren("StickIcons"));
+        Assert.Equal(3, Program.ActiveChildren("StickIcons"));
         Assert.Single(more, stick => stick != null);
 
         Play("press Space", "wait 0.1");
         Assert.Equal(0, Cover.stickCount);
-        Assert.Equal(0, ActiveChildren("StickIcons"));
+        Assert.Equal(0, Program.ActiveChildren("StickIcons"));
         Assert.Contains(Engine.ActiveObjects(), g => g.name == "Bush(Clone)" && Vector3.Distance(g.transform.position, Player.transform.position) < 0.01f);
         Assert.True(Player.isHiding);
     }

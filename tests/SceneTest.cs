@@ -1,5 +1,4 @@
 using System;
-using System.Linq;
 using UnityEngine;
 using UnityEngine.SceneManagement;
 using UnityEngine.UI;
@@ -46,8 +45,6 @@ public abstract class SceneTest : IDisposable
     }
 
     protected static GameObject Place(GameObject prefab, float x, float y) => UnityEngine.Object.Instantiate(prefab, new Vector3(x, y, 0f), Quaternion.identity);
-
-    protected static int ActiveChildren(string name) => GameObject.Find(name).transform.Cast<Transform>().Count(t => t.gameObject.activeSelf);
 
     public void Dispose()
     {

@@ -23,7 +23,7 @@ public class ShootTests : SceneTest
         Play("click");
         Assert.Contains("gun", AudioSource.heard);
         Assert.Equal(2, Gun.AmmoCount);
-        Assert.Equal(2, ActiveChildren("Bullets"));
+        Assert.Equal(2, Program.ActiveChildren("Bullets"));
         Assert.Equal(5f, Vision);
         Assert.Equal(4f, VisionLight);
         Assert.True(Vector3.Distance(Player.tracker.position, Player.transform.position) < 0.1f);
