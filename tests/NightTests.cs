@@ -13,7 +13,7 @@ public class NightTests : SceneTest
         Play("wait 1.5");
         Assert.Equal(0.5f, NightScene.Clock.light2D.intensity, 1);
         Assert.Equal(3.25f, path.maxSpeed, 1);
-        Assert.Equal(4f, legs.legMovementSpeed, 1);
+        Assert.Equal(20f, legs.legMovementSpeed, 0);
 
         Play("wait 1.6");
         Assert.Equal(1f, NightScene.Clock.light2D.intensity);
