@@ -69,7 +69,7 @@ namespace UnityEngine
 
         public static bool GetIgnoreLayerCollision(int layer1, int layer2) => ignoredLayers[layer1, layer2];
 
-        internal static List<Collider2D> Colliders() => Engine.ActiveObjects().SelectMany(g => g.components.OfType<Collider2D>()).Where(c => c.enabled).ToList();
+        internal static List<Collider2D> Colliders() => Engine.ActiveComponents<Collider2D>().FindAll(c => c.enabled);
 
         public static Collider2D[] OverlapCircleAll(Vector2 point, float radius)
         {
@@ -109,7 +109,7 @@ namespace UnityEngine
         /// </summary>
         internal static void Simulate(float deltaTime)
         {
-            foreach (Rigidbody2D body in Engine.ActiveObjects().SelectMany(g => g.components.OfType<Rigidbody2D>()).ToList())
+            foreach (Rigidbody2D body in Engine.ActiveComponents<Rigidbody2D>())
             {
                 body.transform.position += (Vector3)(body.velocity * deltaTime);
             }
