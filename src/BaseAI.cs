@@ -28,11 +28,13 @@ public class BaseAI : MonoBehaviour
     [SerializeField] protected Transform patrolRouteSet3;
     [SerializeField] float wanderDuration = 40;
     [SerializeField] float preventDirectCollisionDistance = 4;
+    Coroutine wanderTimer;
     void Start()
     {
         player = GameObject.FindWithTag("Player");
         playerCtrl = player.GetComponent<PlayerController>();
-        // Route 1 is the starting patrol, so it alone is assigned to patrolDestinations here.
+        // Route 1 is the starting patrol, so it alone is assigned to patrolDestinations here;
+        // without it, the inspector's patrolDestinations stand as route 1.
         if (patrolRouteSet1 != null)
         {
             int childCount = patrolRouteSet1.childCount;
@@ -42,6 +44,10 @@ public class BaseAI : MonoBehaviour
                 patrolSet1[i] = patrolRouteSet1.GetChild(i);
             }
             patrolDestinations = patrolSet1;
+        }
+        else
+        {
+            patrolSet1 = patrolDestinations;
         }
         if (patrolRouteSet2 != null)
         {
@@ -112,9 +118,8 @@ public class BaseAI : MonoBehaviour
             wanderDestinations[i] = playerCtrl.tracker.GetChild(i);
         }
         GetNextWanderDestination();
-        // Each call starts a new timer, and none is stopped, so overlapping timers can end a later
-        // wander early.
-        StartCoroutine(StartWanderTimer());
+        // Each call starts a new timer; a hunt stops it, so it cannot end a later wander early.
+        wanderTimer = StartCoroutine(StartWanderTimer());
     }
     IEnumerator StartWanderTimer()
     {
@@ -165,6 +170,10 @@ public class BaseAI : MonoBehaviour
                 huntingPlayer = true;
                 trackingPlayer = false;
                 wanderingTracker = false;
+                if (wanderTimer != null)
+                {
+                    StopCoroutine(wanderTimer);
+                }
             }
             else
             {

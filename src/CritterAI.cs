@@ -15,8 +15,7 @@ public class CritterAI : MonoBehaviour
     private void Start()
     {
         player = GameObject.FindGameObjectWithTag("Player");
-        // Runs before the null check, so a missing player throws here and the log never prints.
-        playerCtrl = player.GetComponent<PlayerController>();
+        playerCtrl = player != null ? player.GetComponent<PlayerController>() : null;
         if (player == null)
         {
             Debug.LogError("Player GameObject not found. Make sure to set the correct player tag.");

@@ -28,9 +28,7 @@ public class SpawnCritters : MonoBehaviour
                 if (player != null)
                 {
                     Vector3 randomOffset = Random.insideUnitCircle.normalized * spawnRadius;
-                    // The offset goes into x and z, so on an x-y layout the critter moves only
-                    // horizontally.
-                    critter.transform.position = player.transform.position + new Vector3(randomOffset.x, 0f, randomOffset.y);
+                    critter.transform.position = player.transform.position + new Vector3(randomOffset.x, randomOffset.y, 0f);
                 }
                 else
                 {

@@ -135,6 +135,8 @@ namespace UnityEngine
 
         public Coroutine StartCoroutine(IEnumerator routine) => Engine.StartCoroutine(this, routine);
 
+        public void StopCoroutine(Coroutine routine) => Engine.StopCoroutine(routine);
+
         public void Invoke(string methodName, float time) => StartCoroutine(InvokeAfter(methodName, time));
 
         IEnumerator InvokeAfter(string methodName, float time)

@@ -104,9 +104,8 @@ public class CoverTests : SceneTest
         }
         foreach (GameObject critter in Critters.critterList)
         {
-            // The code puts the circle's y in z, so the critters stand in line with the player.
             Vector3 offset = critter.transform.position - Player.transform.position;
-            Assert.Equal(0f, offset.y);
+            Assert.Equal(0f, offset.z);
             Assert.Equal(5f, offset.magnitude, 3);
         }
 

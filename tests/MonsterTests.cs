@@ -40,6 +40,25 @@ public class MonsterTests : SceneTest
     }
 
     [Fact]
+    public void WithRouteOneUnassignedTheInspectorsDestinationsAreRouteOneWhenPickedAgain()
+    {
+        Player.isHiding = true;
+        NightScene.Set(Monster, "patrolRouteSet1", null);
+        Monster.patrolDestinations = new[] { GameObject.Find("Route1Waypoint1").transform };
+        Monster.GetComponent<AIPath>().maxSpeed = 40f;
+        List<string> targets = new List<string>();
+        for (int frame = 0; frame < 3000 && targets.Count(t => t == "Route1Waypoint1") < 2; frame++)
+        {
+            Engine.Step();
+            if (targets.Count == 0 || targets[^1] != MonsterTarget)
+            {
+                targets.Add(MonsterTarget);
+            }
+        }
+        Assert.Equal(2, targets.Count(t => t == "Route1Waypoint1"));
+    }
+
+    [Fact]
     public void TheMonsterHuntsAVisiblePlayerNearbyAndDropsTheHuntWhenThePlayerHides()
     {
         Monster.transform.position = new Vector3(10f, 0f, 0f);
