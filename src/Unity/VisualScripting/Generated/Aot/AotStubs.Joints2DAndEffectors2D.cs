@@ -23,14 +23,9 @@ namespace Unity.VisualScripting.Generated.Aot
 			// kept.
 			UnityEngine.Object UnityEngine_ObjectArg0 = null;
 			UnityEngine.Object UnityEngine_ObjectArg1 = null;
-			// These copies add no behaviour. They give the operator its own locals, separate from
-			// the ones passed to Invoke, and removing them would not change which operator is
-			// referenced.
-			var _UnityEngine_ObjectArg0 = UnityEngine_ObjectArg0;
-			var _UnityEngine_ObjectArg1 = UnityEngine_ObjectArg1;
 			// The result is discarded, and CS0219 is disabled above so the unused local does not
 			// warn. Only the compile-time reference to op_Equality matters here.
-			bool __result18 = _UnityEngine_ObjectArg0 == _UnityEngine_ObjectArg1;
+			bool __result18 = UnityEngine_ObjectArg0 == UnityEngine_ObjectArg1;
 			// The type arguments must match the operator's signature exactly: two
 			// UnityEngine.Object parameters and a bool return. An ahead-of-time build cannot
 			// create a generic instantiation at run time, so this line is what makes code for this
@@ -54,11 +49,9 @@ namespace Unity.VisualScripting.Generated.Aot
 		{
 			UnityEngine.Object UnityEngine_ObjectArg0 = null;
 			UnityEngine.Object UnityEngine_ObjectArg1 = null;
-			var _UnityEngine_ObjectArg0 = UnityEngine_ObjectArg0;
-			var _UnityEngine_ObjectArg1 = UnityEngine_ObjectArg1;
 			// This must stay !=, not !(a == b). The negated form would reference only op_Equality
 			// and let op_Inequality be stripped.
-			bool __result20 = _UnityEngine_ObjectArg0 != _UnityEngine_ObjectArg1;
+			bool __result20 = UnityEngine_ObjectArg0 != UnityEngine_ObjectArg1;
 			var __func21 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
 			__func21.Invoke(null, UnityEngine_ObjectArg0, UnityEngine_ObjectArg1);
 			__func21.Invoke(null);
@@ -92,9 +85,7 @@ namespace Unity.VisualScripting.Generated.Aot
 		{
 			UnityEngine.Object UnityEngine_ObjectArg0 = null;
 			UnityEngine.Object UnityEngine_ObjectArg1 = null;
-			var _UnityEngine_ObjectArg0 = UnityEngine_ObjectArg0;
-			var _UnityEngine_ObjectArg1 = UnityEngine_ObjectArg1;
-			bool __result18 = _UnityEngine_ObjectArg0 == _UnityEngine_ObjectArg1;
+			bool __result18 = UnityEngine_ObjectArg0 == UnityEngine_ObjectArg1;
 			var __func19 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
 			__func19.Invoke(null, UnityEngine_ObjectArg0, UnityEngine_ObjectArg1);
 			__func19.Invoke(null);
@@ -105,9 +96,7 @@ namespace Unity.VisualScripting.Generated.Aot
 		{
 			UnityEngine.Object UnityEngine_ObjectArg0 = null;
 			UnityEngine.Object UnityEngine_ObjectArg1 = null;
-			var _UnityEngine_ObjectArg0 = UnityEngine_ObjectArg0;
-			var _UnityEngine_ObjectArg1 = UnityEngine_ObjectArg1;
-			bool __result18 = _UnityEngine_ObjectArg0 != _UnityEngine_ObjectArg1;
+			bool __result18 = UnityEngine_ObjectArg0 != UnityEngine_ObjectArg1;
 			var __func19 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
 			__func19.Invoke(null, UnityEngine_ObjectArg0, UnityEngine_ObjectArg1);
 			__func19.Invoke(null);
@@ -133,9 +122,7 @@ namespace Unity.VisualScripting.Generated.Aot
 		{
 			UnityEngine.Object UnityEngine_ObjectArg0 = null;
 			UnityEngine.Object UnityEngine_ObjectArg1 = null;
-			var _UnityEngine_ObjectArg0 = UnityEngine_ObjectArg0;
-			var _UnityEngine_ObjectArg1 = UnityEngine_ObjectArg1;
-			bool __result18 = _UnityEngine_ObjectArg0 == _UnityEngine_ObjectArg1;
+			bool __result18 = UnityEngine_ObjectArg0 == UnityEngine_ObjectArg1;
 			var __func19 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
 			__func19.Invoke(null, UnityEngine_ObjectArg0, UnityEngine_ObjectArg1);
 			__func19.Invoke(null);
@@ -146,9 +133,7 @@ namespace Unity.VisualScripting.Generated.Aot
 		{
 			UnityEngine.Object UnityEngine_ObjectArg0 = null;
 			UnityEngine.Object UnityEngine_ObjectArg1 = null;
-			var _UnityEngine_ObjectArg0 = UnityEngine_ObjectArg0;
-			var _UnityEngine_ObjectArg1 = UnityEngine_ObjectArg1;
-			bool __result18 = _UnityEngine_ObjectArg0 != _UnityEngine_ObjectArg1;
+			bool __result18 = UnityEngine_ObjectArg0 != UnityEngine_ObjectArg1;
 			var __func19 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
 			__func19.Invoke(null, UnityEngine_ObjectArg0, UnityEngine_ObjectArg1);
 			__func19.Invoke(null);
@@ -172,9 +157,7 @@ namespace Unity.VisualScripting.Generated.Aot
 		{
 			UnityEngine.Object UnityEngine_ObjectArg0 = null;
 			UnityEngine.Object UnityEngine_ObjectArg1 = null;
-			var _UnityEngine_ObjectArg0 = UnityEngine_ObjectArg0;
-			var _UnityEngine_ObjectArg1 = UnityEngine_ObjectArg1;
-			bool __result18 = _UnityEngine_ObjectArg0 == _UnityEngine_ObjectArg1;
+			bool __result18 = UnityEngine_ObjectArg0 == UnityEngine_ObjectArg1;
 			var __func19 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
 			__func19.Invoke(null, UnityEngine_ObjectArg0, UnityEngine_ObjectArg1);
 			__func19.Invoke(null);
@@ -185,9 +168,7 @@ namespace Unity.VisualScripting.Generated.Aot
 		{
 			UnityEngine.Object UnityEngine_ObjectArg0 = null;
 			UnityEngine.Object UnityEngine_ObjectArg1 = null;
-			var _UnityEngine_ObjectArg0 = UnityEngine_ObjectArg0;
-			var _UnityEngine_ObjectArg1 = UnityEngine_ObjectArg1;
-			bool __result18 = _UnityEngine_ObjectArg0 != _UnityEngine_ObjectArg1;
+			bool __result18 = UnityEngine_ObjectArg0 != UnityEngine_ObjectArg1;
 			var __func19 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
 			__func19.Invoke(null, UnityEngine_ObjectArg0, UnityEngine_ObjectArg1);
 			__func19.Invoke(null);
@@ -212,9 +193,7 @@ namespace Unity.VisualScripting.Generated.Aot
 		{
 			UnityEngine.Object UnityEngine_ObjectArg0 = null;
 			UnityEngine.Object UnityEngine_ObjectArg1 = null;
-			var _UnityEngine_ObjectArg0 = UnityEngine_ObjectArg0;
-			var _UnityEngine_ObjectArg1 = UnityEngine_ObjectArg1;
-			bool __result18 = _UnityEngine_ObjectArg0 == _UnityEngine_ObjectArg1;
+			bool __result18 = UnityEngine_ObjectArg0 == UnityEngine_ObjectArg1;
 			var __func19 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
 			__func19.Invoke(null, UnityEngine_ObjectArg0, UnityEngine_ObjectArg1);
 			__func19.Invoke(null);
@@ -225,9 +204,7 @@ namespace Unity.VisualScripting.Generated.Aot
 		{
 			UnityEngine.Object UnityEngine_ObjectArg0 = null;
 			UnityEngine.Object UnityEngine_ObjectArg1 = null;
-			var _UnityEngine_ObjectArg0 = UnityEngine_ObjectArg0;
-			var _UnityEngine_ObjectArg1 = UnityEngine_ObjectArg1;
-			bool __result18 = _UnityEngine_ObjectArg0 != _UnityEngine_ObjectArg1;
+			bool __result18 = UnityEngine_ObjectArg0 != UnityEngine_ObjectArg1;
 			var __func19 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
 			__func19.Invoke(null, UnityEngine_ObjectArg0, UnityEngine_ObjectArg1);
 			__func19.Invoke(null);
@@ -252,9 +229,7 @@ namespace Unity.VisualScripting.Generated.Aot
 		{
 			UnityEngine.Object UnityEngine_ObjectArg0 = null;
 			UnityEngine.Object UnityEngine_ObjectArg1 = null;
-			var _UnityEngine_ObjectArg0 = UnityEngine_ObjectArg0;
-			var _UnityEngine_ObjectArg1 = UnityEngine_ObjectArg1;
-			bool __result18 = _UnityEngine_ObjectArg0 == _UnityEngine_ObjectArg1;
+			bool __result18 = UnityEngine_ObjectArg0 == UnityEngine_ObjectArg1;
 			var __func19 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
 			__func19.Invoke(null, UnityEngine_ObjectArg0, UnityEngine_ObjectArg1);
 			__func19.Invoke(null);
@@ -265,9 +240,7 @@ namespace Unity.VisualScripting.Generated.Aot
 		{
 			UnityEngine.Object UnityEngine_ObjectArg0 = null;
 			UnityEngine.Object UnityEngine_ObjectArg1 = null;
-			var _UnityEngine_ObjectArg0 = UnityEngine_ObjectArg0;
-			var _UnityEngine_ObjectArg1 = UnityEngine_ObjectArg1;
-			bool __result18 = _UnityEngine_ObjectArg0 != _UnityEngine_ObjectArg1;
+			bool __result18 = UnityEngine_ObjectArg0 != UnityEngine_ObjectArg1;
 			var __func19 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
 			__func19.Invoke(null, UnityEngine_ObjectArg0, UnityEngine_ObjectArg1);
 			__func19.Invoke(null);
@@ -291,9 +264,7 @@ namespace Unity.VisualScripting.Generated.Aot
 		{
 			UnityEngine.Object UnityEngine_ObjectArg0 = null;
 			UnityEngine.Object UnityEngine_ObjectArg1 = null;
-			var _UnityEngine_ObjectArg0 = UnityEngine_ObjectArg0;
-			var _UnityEngine_ObjectArg1 = UnityEngine_ObjectArg1;
-			bool __result18 = _UnityEngine_ObjectArg0 == _UnityEngine_ObjectArg1;
+			bool __result18 = UnityEngine_ObjectArg0 == UnityEngine_ObjectArg1;
 			var __func19 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
 			__func19.Invoke(null, UnityEngine_ObjectArg0, UnityEngine_ObjectArg1);
 			__func19.Invoke(null);
@@ -304,9 +275,7 @@ namespace Unity.VisualScripting.Generated.Aot
 		{
 			UnityEngine.Object UnityEngine_ObjectArg0 = null;
 			UnityEngine.Object UnityEngine_ObjectArg1 = null;
-			var _UnityEngine_ObjectArg0 = UnityEngine_ObjectArg0;
-			var _UnityEngine_ObjectArg1 = UnityEngine_ObjectArg1;
-			bool __result18 = _UnityEngine_ObjectArg0 != _UnityEngine_ObjectArg1;
+			bool __result18 = UnityEngine_ObjectArg0 != UnityEngine_ObjectArg1;
 			var __func19 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
 			__func19.Invoke(null, UnityEngine_ObjectArg0, UnityEngine_ObjectArg1);
 			__func19.Invoke(null);
@@ -331,9 +300,7 @@ namespace Unity.VisualScripting.Generated.Aot
 		{
 			UnityEngine.Object UnityEngine_ObjectArg0 = null;
 			UnityEngine.Object UnityEngine_ObjectArg1 = null;
-			var _UnityEngine_ObjectArg0 = UnityEngine_ObjectArg0;
-			var _UnityEngine_ObjectArg1 = UnityEngine_ObjectArg1;
-			bool __result18 = _UnityEngine_ObjectArg0 == _UnityEngine_ObjectArg1;
+			bool __result18 = UnityEngine_ObjectArg0 == UnityEngine_ObjectArg1;
 			var __func19 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
 			__func19.Invoke(null, UnityEngine_ObjectArg0, UnityEngine_ObjectArg1);
 			__func19.Invoke(null);
@@ -344,9 +311,7 @@ namespace Unity.VisualScripting.Generated.Aot
 		{
 			UnityEngine.Object UnityEngine_ObjectArg0 = null;
 			UnityEngine.Object UnityEngine_ObjectArg1 = null;
-			var _UnityEngine_ObjectArg0 = UnityEngine_ObjectArg0;
-			var _UnityEngine_ObjectArg1 = UnityEngine_ObjectArg1;
-			bool __result18 = _UnityEngine_ObjectArg0 != _UnityEngine_ObjectArg1;
+			bool __result18 = UnityEngine_ObjectArg0 != UnityEngine_ObjectArg1;
 			var __func19 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
 			__func19.Invoke(null, UnityEngine_ObjectArg0, UnityEngine_ObjectArg1);
 			__func19.Invoke(null);
@@ -371,9 +336,7 @@ namespace Unity.VisualScripting.Generated.Aot
 		{
 			UnityEngine.Object UnityEngine_ObjectArg0 = null;
 			UnityEngine.Object UnityEngine_ObjectArg1 = null;
-			var _UnityEngine_ObjectArg0 = UnityEngine_ObjectArg0;
-			var _UnityEngine_ObjectArg1 = UnityEngine_ObjectArg1;
-			bool __result18 = _UnityEngine_ObjectArg0 == _UnityEngine_ObjectArg1;
+			bool __result18 = UnityEngine_ObjectArg0 == UnityEngine_ObjectArg1;
 			var __func19 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
 			__func19.Invoke(null, UnityEngine_ObjectArg0, UnityEngine_ObjectArg1);
 			__func19.Invoke(null);
@@ -384,9 +347,7 @@ namespace Unity.VisualScripting.Generated.Aot
 		{
 			UnityEngine.Object UnityEngine_ObjectArg0 = null;
 			UnityEngine.Object UnityEngine_ObjectArg1 = null;
-			var _UnityEngine_ObjectArg0 = UnityEngine_ObjectArg0;
-			var _UnityEngine_ObjectArg1 = UnityEngine_ObjectArg1;
-			bool __result18 = _UnityEngine_ObjectArg0 != _UnityEngine_ObjectArg1;
+			bool __result18 = UnityEngine_ObjectArg0 != UnityEngine_ObjectArg1;
 			var __func19 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
 			__func19.Invoke(null, UnityEngine_ObjectArg0, UnityEngine_ObjectArg1);
 			__func19.Invoke(null);
@@ -410,9 +371,7 @@ namespace Unity.VisualScripting.Generated.Aot
 		{
 			UnityEngine.Object UnityEngine_ObjectArg0 = null;
 			UnityEngine.Object UnityEngine_ObjectArg1 = null;
-			var _UnityEngine_ObjectArg0 = UnityEngine_ObjectArg0;
-			var _UnityEngine_ObjectArg1 = UnityEngine_ObjectArg1;
-			bool __result18 = _UnityEngine_ObjectArg0 == _UnityEngine_ObjectArg1;
+			bool __result18 = UnityEngine_ObjectArg0 == UnityEngine_ObjectArg1;
 			var __func19 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
 			__func19.Invoke(null, UnityEngine_ObjectArg0, UnityEngine_ObjectArg1);
 			__func19.Invoke(null);
@@ -423,9 +382,7 @@ namespace Unity.VisualScripting.Generated.Aot
 		{
 			UnityEngine.Object UnityEngine_ObjectArg0 = null;
 			UnityEngine.Object UnityEngine_ObjectArg1 = null;
-			var _UnityEngine_ObjectArg0 = UnityEngine_ObjectArg0;
-			var _UnityEngine_ObjectArg1 = UnityEngine_ObjectArg1;
-			bool __result18 = _UnityEngine_ObjectArg0 != _UnityEngine_ObjectArg1;
+			bool __result18 = UnityEngine_ObjectArg0 != UnityEngine_ObjectArg1;
 			var __func19 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
 			__func19.Invoke(null, UnityEngine_ObjectArg0, UnityEngine_ObjectArg1);
 			__func19.Invoke(null);
@@ -450,9 +407,7 @@ namespace Unity.VisualScripting.Generated.Aot
 		{
 			UnityEngine.Object UnityEngine_ObjectArg0 = null;
 			UnityEngine.Object UnityEngine_ObjectArg1 = null;
-			var _UnityEngine_ObjectArg0 = UnityEngine_ObjectArg0;
-			var _UnityEngine_ObjectArg1 = UnityEngine_ObjectArg1;
-			bool __result18 = _UnityEngine_ObjectArg0 == _UnityEngine_ObjectArg1;
+			bool __result18 = UnityEngine_ObjectArg0 == UnityEngine_ObjectArg1;
 			var __func19 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
 			__func19.Invoke(null, UnityEngine_ObjectArg0, UnityEngine_ObjectArg1);
 			__func19.Invoke(null);
@@ -463,9 +418,7 @@ namespace Unity.VisualScripting.Generated.Aot
 		{
 			UnityEngine.Object UnityEngine_ObjectArg0 = null;
 			UnityEngine.Object UnityEngine_ObjectArg1 = null;
-			var _UnityEngine_ObjectArg0 = UnityEngine_ObjectArg0;
-			var _UnityEngine_ObjectArg1 = UnityEngine_ObjectArg1;
-			bool __result18 = _UnityEngine_ObjectArg0 != _UnityEngine_ObjectArg1;
+			bool __result18 = UnityEngine_ObjectArg0 != UnityEngine_ObjectArg1;
 			var __func19 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
 			__func19.Invoke(null, UnityEngine_ObjectArg0, UnityEngine_ObjectArg1);
 			__func19.Invoke(null);
@@ -489,9 +442,7 @@ namespace Unity.VisualScripting.Generated.Aot
 		{
 			UnityEngine.Object UnityEngine_ObjectArg0 = null;
 			UnityEngine.Object UnityEngine_ObjectArg1 = null;
-			var _UnityEngine_ObjectArg0 = UnityEngine_ObjectArg0;
-			var _UnityEngine_ObjectArg1 = UnityEngine_ObjectArg1;
-			bool __result18 = _UnityEngine_ObjectArg0 == _UnityEngine_ObjectArg1;
+			bool __result18 = UnityEngine_ObjectArg0 == UnityEngine_ObjectArg1;
 			var __func19 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
 			__func19.Invoke(null, UnityEngine_ObjectArg0, UnityEngine_ObjectArg1);
 			__func19.Invoke(null);
@@ -502,9 +453,7 @@ namespace Unity.VisualScripting.Generated.Aot
 		{
 			UnityEngine.Object UnityEngine_ObjectArg0 = null;
 			UnityEngine.Object UnityEngine_ObjectArg1 = null;
-			var _UnityEngine_ObjectArg0 = UnityEngine_ObjectArg0;
-			var _UnityEngine_ObjectArg1 = UnityEngine_ObjectArg1;
-			bool __result18 = _UnityEngine_ObjectArg0 != _UnityEngine_ObjectArg1;
+			bool __result18 = UnityEngine_ObjectArg0 != UnityEngine_ObjectArg1;
 			var __func19 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
 			__func19.Invoke(null, UnityEngine_ObjectArg0, UnityEngine_ObjectArg1);
 			__func19.Invoke(null);
@@ -528,9 +477,7 @@ namespace Unity.VisualScripting.Generated.Aot
 		{
 			UnityEngine.Object UnityEngine_ObjectArg0 = null;
 			UnityEngine.Object UnityEngine_ObjectArg1 = null;
-			var _UnityEngine_ObjectArg0 = UnityEngine_ObjectArg0;
-			var _UnityEngine_ObjectArg1 = UnityEngine_ObjectArg1;
-			bool __result18 = _UnityEngine_ObjectArg0 == _UnityEngine_ObjectArg1;
+			bool __result18 = UnityEngine_ObjectArg0 == UnityEngine_ObjectArg1;
 			var __func19 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
 			__func19.Invoke(null, UnityEngine_ObjectArg0, UnityEngine_ObjectArg1);
 			__func19.Invoke(null);
@@ -541,9 +488,7 @@ namespace Unity.VisualScripting.Generated.Aot
 		{
 			UnityEngine.Object UnityEngine_ObjectArg0 = null;
 			UnityEngine.Object UnityEngine_ObjectArg1 = null;
-			var _UnityEngine_ObjectArg0 = UnityEngine_ObjectArg0;
-			var _UnityEngine_ObjectArg1 = UnityEngine_ObjectArg1;
-			bool __result18 = _UnityEngine_ObjectArg0 != _UnityEngine_ObjectArg1;
+			bool __result18 = UnityEngine_ObjectArg0 != UnityEngine_ObjectArg1;
 			var __func19 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
 			__func19.Invoke(null, UnityEngine_ObjectArg0, UnityEngine_ObjectArg1);
 			__func19.Invoke(null);
@@ -567,9 +512,7 @@ namespace Unity.VisualScripting.Generated.Aot
 		{
 			UnityEngine.Object UnityEngine_ObjectArg0 = null;
 			UnityEngine.Object UnityEngine_ObjectArg1 = null;
-			var _UnityEngine_ObjectArg0 = UnityEngine_ObjectArg0;
-			var _UnityEngine_ObjectArg1 = UnityEngine_ObjectArg1;
-			bool __result18 = _UnityEngine_ObjectArg0 == _UnityEngine_ObjectArg1;
+			bool __result18 = UnityEngine_ObjectArg0 == UnityEngine_ObjectArg1;
 			var __func19 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
 			__func19.Invoke(null, UnityEngine_ObjectArg0, UnityEngine_ObjectArg1);
 			__func19.Invoke(null);
@@ -580,9 +523,7 @@ namespace Unity.VisualScripting.Generated.Aot
 		{
 			UnityEngine.Object UnityEngine_ObjectArg0 = null;
 			UnityEngine.Object UnityEngine_ObjectArg1 = null;
-			var _UnityEngine_ObjectArg0 = UnityEngine_ObjectArg0;
-			var _UnityEngine_ObjectArg1 = UnityEngine_ObjectArg1;
-			bool __result18 = _UnityEngine_ObjectArg0 != _UnityEngine_ObjectArg1;
+			bool __result18 = UnityEngine_ObjectArg0 != UnityEngine_ObjectArg1;
 			var __func19 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
 			__func19.Invoke(null, UnityEngine_ObjectArg0, UnityEngine_ObjectArg1);
 			__func19.Invoke(null);
@@ -606,9 +547,7 @@ namespace Unity.VisualScripting.Generated.Aot
 		{
 			UnityEngine.Object UnityEngine_ObjectArg0 = null;
 			UnityEngine.Object UnityEngine_ObjectArg1 = null;
-			var _UnityEngine_ObjectArg0 = UnityEngine_ObjectArg0;
-			var _UnityEngine_ObjectArg1 = UnityEngine_ObjectArg1;
-			bool __result18 = _UnityEngine_ObjectArg0 == _UnityEngine_ObjectArg1;
+			bool __result18 = UnityEngine_ObjectArg0 == UnityEngine_ObjectArg1;
 			var __func19 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
 			__func19.Invoke(null, UnityEngine_ObjectArg0, UnityEngine_ObjectArg1);
 			__func19.Invoke(null);
@@ -619,9 +558,7 @@ namespace Unity.VisualScripting.Generated.Aot
 		{
 			UnityEngine.Object UnityEngine_ObjectArg0 = null;
 			UnityEngine.Object UnityEngine_ObjectArg1 = null;
-			var _UnityEngine_ObjectArg0 = UnityEngine_ObjectArg0;
-			var _UnityEngine_ObjectArg1 = UnityEngine_ObjectArg1;
-			bool __result18 = _UnityEngine_ObjectArg0 != _UnityEngine_ObjectArg1;
+			bool __result18 = UnityEngine_ObjectArg0 != UnityEngine_ObjectArg1;
 			var __func19 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
 			__func19.Invoke(null, UnityEngine_ObjectArg0, UnityEngine_ObjectArg1);
 			__func19.Invoke(null);
@@ -645,9 +582,7 @@ namespace Unity.VisualScripting.Generated.Aot
 		{
 			UnityEngine.Object UnityEngine_ObjectArg0 = null;
 			UnityEngine.Object UnityEngine_ObjectArg1 = null;
-			var _UnityEngine_ObjectArg0 = UnityEngine_ObjectArg0;
-			var _UnityEngine_ObjectArg1 = UnityEngine_ObjectArg1;
-			bool __result18 = _UnityEngine_ObjectArg0 == _UnityEngine_ObjectArg1;
+			bool __result18 = UnityEngine_ObjectArg0 == UnityEngine_ObjectArg1;
 			var __func19 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
 			__func19.Invoke(null, UnityEngine_ObjectArg0, UnityEngine_ObjectArg1);
 			__func19.Invoke(null);
@@ -658,9 +593,7 @@ namespace Unity.VisualScripting.Generated.Aot
 		{
 			UnityEngine.Object UnityEngine_ObjectArg0 = null;
 			UnityEngine.Object UnityEngine_ObjectArg1 = null;
-			var _UnityEngine_ObjectArg0 = UnityEngine_ObjectArg0;
-			var _UnityEngine_ObjectArg1 = UnityEngine_ObjectArg1;
-			bool __result18 = _UnityEngine_ObjectArg0 != _UnityEngine_ObjectArg1;
+			bool __result18 = UnityEngine_ObjectArg0 != UnityEngine_ObjectArg1;
 			var __func19 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
 			__func19.Invoke(null, UnityEngine_ObjectArg0, UnityEngine_ObjectArg1);
 			__func19.Invoke(null);
@@ -685,9 +618,7 @@ namespace Unity.VisualScripting.Generated.Aot
 		{
 			UnityEngine.Object UnityEngine_ObjectArg0 = null;
 			UnityEngine.Object UnityEngine_ObjectArg1 = null;
-			var _UnityEngine_ObjectArg0 = UnityEngine_ObjectArg0;
-			var _UnityEngine_ObjectArg1 = UnityEngine_ObjectArg1;
-			bool __result18 = _UnityEngine_ObjectArg0 == _UnityEngine_ObjectArg1;
+			bool __result18 = UnityEngine_ObjectArg0 == UnityEngine_ObjectArg1;
 			var __func19 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
 			__func19.Invoke(null, UnityEngine_ObjectArg0, UnityEngine_ObjectArg1);
 			__func19.Invoke(null);
@@ -698,9 +629,7 @@ namespace Unity.VisualScripting.Generated.Aot
 		{
 			UnityEngine.Object UnityEngine_ObjectArg0 = null;
 			UnityEngine.Object UnityEngine_ObjectArg1 = null;
-			var _UnityEngine_ObjectArg0 = UnityEngine_ObjectArg0;
-			var _UnityEngine_ObjectArg1 = UnityEngine_ObjectArg1;
-			bool __result18 = _UnityEngine_ObjectArg0 != _UnityEngine_ObjectArg1;
+			bool __result18 = UnityEngine_ObjectArg0 != UnityEngine_ObjectArg1;
 			var __func19 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
 			__func19.Invoke(null, UnityEngine_ObjectArg0, UnityEngine_ObjectArg1);
 			__func19.Invoke(null);
@@ -724,9 +653,7 @@ namespace Unity.VisualScripting.Generated.Aot
 		{
 			UnityEngine.Object UnityEngine_ObjectArg0 = null;
 			UnityEngine.Object UnityEngine_ObjectArg1 = null;
-			var _UnityEngine_ObjectArg0 = UnityEngine_ObjectArg0;
-			var _UnityEngine_ObjectArg1 = UnityEngine_ObjectArg1;
-			bool __result18 = _UnityEngine_ObjectArg0 == _UnityEngine_ObjectArg1;
+			bool __result18 = UnityEngine_ObjectArg0 == UnityEngine_ObjectArg1;
 			var __func19 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
 			__func19.Invoke(null, UnityEngine_ObjectArg0, UnityEngine_ObjectArg1);
 			__func19.Invoke(null);
@@ -737,9 +664,7 @@ namespace Unity.VisualScripting.Generated.Aot
 		{
 			UnityEngine.Object UnityEngine_ObjectArg0 = null;
 			UnityEngine.Object UnityEngine_ObjectArg1 = null;
-			var _UnityEngine_ObjectArg0 = UnityEngine_ObjectArg0;
-			var _UnityEngine_ObjectArg1 = UnityEngine_ObjectArg1;
-			bool __result18 = _UnityEngine_ObjectArg0 != _UnityEngine_ObjectArg1;
+			bool __result18 = UnityEngine_ObjectArg0 != UnityEngine_ObjectArg1;
 			var __func19 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
 			__func19.Invoke(null, UnityEngine_ObjectArg0, UnityEngine_ObjectArg1);
 			__func19.Invoke(null);
@@ -764,9 +689,7 @@ namespace Unity.VisualScripting.Generated.Aot
 		{
 			UnityEngine.Object UnityEngine_ObjectArg0 = null;
 			UnityEngine.Object UnityEngine_ObjectArg1 = null;
-			var _UnityEngine_ObjectArg0 = UnityEngine_ObjectArg0;
-			var _UnityEngine_ObjectArg1 = UnityEngine_ObjectArg1;
-			bool __result18 = _UnityEngine_ObjectArg0 == _UnityEngine_ObjectArg1;
+			bool __result18 = UnityEngine_ObjectArg0 == UnityEngine_ObjectArg1;
 			var __func19 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
 			__func19.Invoke(null, UnityEngine_ObjectArg0, UnityEngine_ObjectArg1);
 			__func19.Invoke(null);
@@ -777,9 +700,7 @@ namespace Unity.VisualScripting.Generated.Aot
 		{
 			UnityEngine.Object UnityEngine_ObjectArg0 = null;
 			UnityEngine.Object UnityEngine_ObjectArg1 = null;
-			var _UnityEngine_ObjectArg0 = UnityEngine_ObjectArg0;
-			var _UnityEngine_ObjectArg1 = UnityEngine_ObjectArg1;
-			bool __result18 = _UnityEngine_ObjectArg0 != _UnityEngine_ObjectArg1;
+			bool __result18 = UnityEngine_ObjectArg0 != UnityEngine_ObjectArg1;
 			var __func19 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
 			__func19.Invoke(null, UnityEngine_ObjectArg0, UnityEngine_ObjectArg1);
 			__func19.Invoke(null);
