@@ -22,18 +22,18 @@ namespace Unity.VisualScripting.Generated.Aot
             // The operands are typed UnityEngine.Object, not Material, because the inequality
             // operator is declared on UnityEngine.Object and inherited by Material. This
             // expression is the direct reference that keeps that operator in the build.
-            var unaryOperatorResult = a != b;
+            var binaryOperatorResult = a != b;
             // Constructing the invoker with these exact type arguments makes the ahead-of-time
             // compiler emit code for StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object,
             // bool>. An ahead-of-time build cannot create that closed generic type on demand at
             // runtime, so it has to appear here.
-            StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> functionUnaryOperatorResult = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+            StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> functionBinaryOperatorResult = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
 
             // Both Invoke overloads are called so that each one gets compiled code for this
             // instantiation. Dropping either call can leave that overload without native code,
             // even though the other still works.
-            functionUnaryOperatorResult.Invoke(null, a, b);
-            functionUnaryOperatorResult.Invoke(null);
+            functionBinaryOperatorResult.Invoke(null, a, b);
+            functionBinaryOperatorResult.Invoke(null);
         }
 
         /// <summary>
@@ -77,11 +77,11 @@ namespace Unity.VisualScripting.Generated.Aot
             // reference equality. That is why the engine operator itself must be kept and not
             // replaced by a reference comparison. With both operands null here, the result is
             // true.
-            var unaryOperatorResult = a == b;
-            StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> functionUnaryOperatorResult = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+            var binaryOperatorResult = a == b;
+            StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> functionBinaryOperatorResult = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
 
-            functionUnaryOperatorResult.Invoke(null, a, b);
-            functionUnaryOperatorResult.Invoke(null);
+            functionBinaryOperatorResult.Invoke(null, a, b);
+            functionBinaryOperatorResult.Invoke(null);
         }
 
         [Preserve]
@@ -90,11 +90,11 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object a = default;
             UnityEngine.Object b = default;
 
-            var unaryOperatorResult = a != b;
-            StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> functionUnaryOperatorResult = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+            var binaryOperatorResult = a != b;
+            StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> functionBinaryOperatorResult = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
 
-            functionUnaryOperatorResult.Invoke(null, a, b);
-            functionUnaryOperatorResult.Invoke(null);
+            functionBinaryOperatorResult.Invoke(null, a, b);
+            functionBinaryOperatorResult.Invoke(null);
         }
 
         /// <summary>
@@ -120,11 +120,11 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object a = default;
             UnityEngine.Object b = default;
 
-            var unaryOperatorResult = a == b;
-            StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> functionUnaryOperatorResult = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+            var binaryOperatorResult = a == b;
+            StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> functionBinaryOperatorResult = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
 
-            functionUnaryOperatorResult.Invoke(null, a, b);
-            functionUnaryOperatorResult.Invoke(null);
+            functionBinaryOperatorResult.Invoke(null, a, b);
+            functionBinaryOperatorResult.Invoke(null);
         }
 
         [Preserve]
@@ -133,11 +133,11 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object a = default;
             UnityEngine.Object b = default;
 
-            var unaryOperatorResult = a != b;
-            StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> functionUnaryOperatorResult = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+            var binaryOperatorResult = a != b;
+            StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> functionBinaryOperatorResult = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
 
-            functionUnaryOperatorResult.Invoke(null, a, b);
-            functionUnaryOperatorResult.Invoke(null);
+            functionBinaryOperatorResult.Invoke(null, a, b);
+            functionBinaryOperatorResult.Invoke(null);
         }
 
         [Preserve]
@@ -158,11 +158,11 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object a = default;
             UnityEngine.Object b = default;
 
-            var unaryOperatorResult = a == b;
-            StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> functionUnaryOperatorResult = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+            var binaryOperatorResult = a == b;
+            StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> functionBinaryOperatorResult = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
 
-            functionUnaryOperatorResult.Invoke(null, a, b);
-            functionUnaryOperatorResult.Invoke(null);
+            functionBinaryOperatorResult.Invoke(null, a, b);
+            functionBinaryOperatorResult.Invoke(null);
         }
 
         [Preserve]
@@ -171,11 +171,11 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object a = default;
             UnityEngine.Object b = default;
 
-            var unaryOperatorResult = a != b;
-            StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> functionUnaryOperatorResult = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+            var binaryOperatorResult = a != b;
+            StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> functionBinaryOperatorResult = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
 
-            functionUnaryOperatorResult.Invoke(null, a, b);
-            functionUnaryOperatorResult.Invoke(null);
+            functionBinaryOperatorResult.Invoke(null, a, b);
+            functionBinaryOperatorResult.Invoke(null);
         }
 
         [Preserve]
@@ -196,11 +196,11 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object a = default;
             UnityEngine.Object b = default;
 
-            var unaryOperatorResult = a == b;
-            StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> functionUnaryOperatorResult = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+            var binaryOperatorResult = a == b;
+            StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> functionBinaryOperatorResult = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
 
-            functionUnaryOperatorResult.Invoke(null, a, b);
-            functionUnaryOperatorResult.Invoke(null);
+            functionBinaryOperatorResult.Invoke(null, a, b);
+            functionBinaryOperatorResult.Invoke(null);
         }
 
         [Preserve]
@@ -209,11 +209,11 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object a = default;
             UnityEngine.Object b = default;
 
-            var unaryOperatorResult = a != b;
-            StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> functionUnaryOperatorResult = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+            var binaryOperatorResult = a != b;
+            StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> functionBinaryOperatorResult = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
 
-            functionUnaryOperatorResult.Invoke(null, a, b);
-            functionUnaryOperatorResult.Invoke(null);
+            functionBinaryOperatorResult.Invoke(null, a, b);
+            functionBinaryOperatorResult.Invoke(null);
         }
 
         /// <summary>
@@ -238,11 +238,11 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object a = default;
             UnityEngine.Object b = default;
 
-            var unaryOperatorResult = a == b;
-            StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> functionUnaryOperatorResult = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+            var binaryOperatorResult = a == b;
+            StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> functionBinaryOperatorResult = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
 
-            functionUnaryOperatorResult.Invoke(null, a, b);
-            functionUnaryOperatorResult.Invoke(null);
+            functionBinaryOperatorResult.Invoke(null, a, b);
+            functionBinaryOperatorResult.Invoke(null);
         }
 
         [Preserve]
@@ -251,11 +251,11 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object a = default;
             UnityEngine.Object b = default;
 
-            var unaryOperatorResult = a != b;
-            StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> functionUnaryOperatorResult = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+            var binaryOperatorResult = a != b;
+            StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> functionBinaryOperatorResult = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
 
-            functionUnaryOperatorResult.Invoke(null, a, b);
-            functionUnaryOperatorResult.Invoke(null);
+            functionBinaryOperatorResult.Invoke(null, a, b);
+            functionBinaryOperatorResult.Invoke(null);
         }
 
         [Preserve]
@@ -276,11 +276,11 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object a = default;
             UnityEngine.Object b = default;
 
-            var unaryOperatorResult = a == b;
-            StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> functionUnaryOperatorResult = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+            var binaryOperatorResult = a == b;
+            StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> functionBinaryOperatorResult = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
 
-            functionUnaryOperatorResult.Invoke(null, a, b);
-            functionUnaryOperatorResult.Invoke(null);
+            functionBinaryOperatorResult.Invoke(null, a, b);
+            functionBinaryOperatorResult.Invoke(null);
         }
 
         [Preserve]
@@ -289,11 +289,11 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object a = default;
             UnityEngine.Object b = default;
 
-            var unaryOperatorResult = a != b;
-            StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> functionUnaryOperatorResult = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+            var binaryOperatorResult = a != b;
+            StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> functionBinaryOperatorResult = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
 
-            functionUnaryOperatorResult.Invoke(null, a, b);
-            functionUnaryOperatorResult.Invoke(null);
+            functionBinaryOperatorResult.Invoke(null, a, b);
+            functionBinaryOperatorResult.Invoke(null);
         }
 
         /// <summary>
@@ -319,11 +319,11 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object a = default;
             UnityEngine.Object b = default;
 
-            var unaryOperatorResult = a == b;
-            StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> functionUnaryOperatorResult = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+            var binaryOperatorResult = a == b;
+            StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> functionBinaryOperatorResult = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
 
-            functionUnaryOperatorResult.Invoke(null, a, b);
-            functionUnaryOperatorResult.Invoke(null);
+            functionBinaryOperatorResult.Invoke(null, a, b);
+            functionBinaryOperatorResult.Invoke(null);
         }
 
         [Preserve]
@@ -332,11 +332,11 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object a = default;
             UnityEngine.Object b = default;
 
-            var unaryOperatorResult = a != b;
-            StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> functionUnaryOperatorResult = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+            var binaryOperatorResult = a != b;
+            StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> functionBinaryOperatorResult = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
 
-            functionUnaryOperatorResult.Invoke(null, a, b);
-            functionUnaryOperatorResult.Invoke(null);
+            functionBinaryOperatorResult.Invoke(null, a, b);
+            functionBinaryOperatorResult.Invoke(null);
         }
 
         [Preserve]
@@ -357,11 +357,11 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object a = default;
             UnityEngine.Object b = default;
 
-            var unaryOperatorResult = a == b;
-            StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> functionUnaryOperatorResult = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+            var binaryOperatorResult = a == b;
+            StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> functionBinaryOperatorResult = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
 
-            functionUnaryOperatorResult.Invoke(null, a, b);
-            functionUnaryOperatorResult.Invoke(null);
+            functionBinaryOperatorResult.Invoke(null, a, b);
+            functionBinaryOperatorResult.Invoke(null);
         }
 
         [Preserve]
@@ -370,11 +370,11 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object a = default;
             UnityEngine.Object b = default;
 
-            var unaryOperatorResult = a != b;
-            StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> functionUnaryOperatorResult = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+            var binaryOperatorResult = a != b;
+            StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> functionBinaryOperatorResult = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
 
-            functionUnaryOperatorResult.Invoke(null, a, b);
-            functionUnaryOperatorResult.Invoke(null);
+            functionBinaryOperatorResult.Invoke(null, a, b);
+            functionBinaryOperatorResult.Invoke(null);
         }
 
         [Preserve]
@@ -395,11 +395,11 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object a = default;
             UnityEngine.Object b = default;
 
-            var unaryOperatorResult = a == b;
-            StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> functionUnaryOperatorResult = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+            var binaryOperatorResult = a == b;
+            StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> functionBinaryOperatorResult = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
 
-            functionUnaryOperatorResult.Invoke(null, a, b);
-            functionUnaryOperatorResult.Invoke(null);
+            functionBinaryOperatorResult.Invoke(null, a, b);
+            functionBinaryOperatorResult.Invoke(null);
         }
 
         [Preserve]
@@ -408,11 +408,11 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object a = default;
             UnityEngine.Object b = default;
 
-            var unaryOperatorResult = a != b;
-            StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> functionUnaryOperatorResult = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+            var binaryOperatorResult = a != b;
+            StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> functionBinaryOperatorResult = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
 
-            functionUnaryOperatorResult.Invoke(null, a, b);
-            functionUnaryOperatorResult.Invoke(null);
+            functionBinaryOperatorResult.Invoke(null, a, b);
+            functionBinaryOperatorResult.Invoke(null);
         }
 
         [Preserve]
@@ -433,11 +433,11 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object a = default;
             UnityEngine.Object b = default;
 
-            var unaryOperatorResult = a == b;
-            StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> functionUnaryOperatorResult = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+            var binaryOperatorResult = a == b;
+            StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> functionBinaryOperatorResult = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
 
-            functionUnaryOperatorResult.Invoke(null, a, b);
-            functionUnaryOperatorResult.Invoke(null);
+            functionBinaryOperatorResult.Invoke(null, a, b);
+            functionBinaryOperatorResult.Invoke(null);
         }
 
         [Preserve]
@@ -446,11 +446,11 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object a = default;
             UnityEngine.Object b = default;
 
-            var unaryOperatorResult = a != b;
-            StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> functionUnaryOperatorResult = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+            var binaryOperatorResult = a != b;
+            StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> functionBinaryOperatorResult = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
 
-            functionUnaryOperatorResult.Invoke(null, a, b);
-            functionUnaryOperatorResult.Invoke(null);
+            functionBinaryOperatorResult.Invoke(null, a, b);
+            functionBinaryOperatorResult.Invoke(null);
         }
 
         [Preserve]
@@ -471,11 +471,11 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object a = default;
             UnityEngine.Object b = default;
 
-            var unaryOperatorResult = a == b;
-            StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> functionUnaryOperatorResult = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+            var binaryOperatorResult = a == b;
+            StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> functionBinaryOperatorResult = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
 
-            functionUnaryOperatorResult.Invoke(null, a, b);
-            functionUnaryOperatorResult.Invoke(null);
+            functionBinaryOperatorResult.Invoke(null, a, b);
+            functionBinaryOperatorResult.Invoke(null);
         }
 
         [Preserve]
@@ -484,11 +484,11 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object a = default;
             UnityEngine.Object b = default;
 
-            var unaryOperatorResult = a != b;
-            StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> functionUnaryOperatorResult = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+            var binaryOperatorResult = a != b;
+            StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> functionBinaryOperatorResult = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
 
-            functionUnaryOperatorResult.Invoke(null, a, b);
-            functionUnaryOperatorResult.Invoke(null);
+            functionBinaryOperatorResult.Invoke(null, a, b);
+            functionBinaryOperatorResult.Invoke(null);
         }
 
         [Preserve]
@@ -509,11 +509,11 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object a = default;
             UnityEngine.Object b = default;
 
-            var unaryOperatorResult = a == b;
-            StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> functionUnaryOperatorResult = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+            var binaryOperatorResult = a == b;
+            StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> functionBinaryOperatorResult = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
 
-            functionUnaryOperatorResult.Invoke(null, a, b);
-            functionUnaryOperatorResult.Invoke(null);
+            functionBinaryOperatorResult.Invoke(null, a, b);
+            functionBinaryOperatorResult.Invoke(null);
         }
 
         [Preserve]
@@ -522,11 +522,11 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object a = default;
             UnityEngine.Object b = default;
 
-            var unaryOperatorResult = a != b;
-            StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> functionUnaryOperatorResult = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+            var binaryOperatorResult = a != b;
+            StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> functionBinaryOperatorResult = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
 
-            functionUnaryOperatorResult.Invoke(null, a, b);
-            functionUnaryOperatorResult.Invoke(null);
+            functionBinaryOperatorResult.Invoke(null, a, b);
+            functionBinaryOperatorResult.Invoke(null);
         }
 
         /// <summary>
@@ -552,11 +552,11 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object a = default;
             UnityEngine.Object b = default;
 
-            var unaryOperatorResult = a == b;
-            StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> functionUnaryOperatorResult = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+            var binaryOperatorResult = a == b;
+            StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> functionBinaryOperatorResult = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
 
-            functionUnaryOperatorResult.Invoke(null, a, b);
-            functionUnaryOperatorResult.Invoke(null);
+            functionBinaryOperatorResult.Invoke(null, a, b);
+            functionBinaryOperatorResult.Invoke(null);
         }
 
         [Preserve]
@@ -565,11 +565,11 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object a = default;
             UnityEngine.Object b = default;
 
-            var unaryOperatorResult = a != b;
-            StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> functionUnaryOperatorResult = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+            var binaryOperatorResult = a != b;
+            StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> functionBinaryOperatorResult = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
 
-            functionUnaryOperatorResult.Invoke(null, a, b);
-            functionUnaryOperatorResult.Invoke(null);
+            functionBinaryOperatorResult.Invoke(null, a, b);
+            functionBinaryOperatorResult.Invoke(null);
         }
 
         [Preserve]
@@ -590,11 +590,11 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object a = default;
             UnityEngine.Object b = default;
 
-            var unaryOperatorResult = a == b;
-            StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> functionUnaryOperatorResult = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+            var binaryOperatorResult = a == b;
+            StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> functionBinaryOperatorResult = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
 
-            functionUnaryOperatorResult.Invoke(null, a, b);
-            functionUnaryOperatorResult.Invoke(null);
+            functionBinaryOperatorResult.Invoke(null, a, b);
+            functionBinaryOperatorResult.Invoke(null);
         }
 
         [Preserve]
@@ -603,11 +603,11 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object a = default;
             UnityEngine.Object b = default;
 
-            var unaryOperatorResult = a != b;
-            StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> functionUnaryOperatorResult = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+            var binaryOperatorResult = a != b;
+            StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> functionBinaryOperatorResult = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
 
-            functionUnaryOperatorResult.Invoke(null, a, b);
-            functionUnaryOperatorResult.Invoke(null);
+            functionBinaryOperatorResult.Invoke(null, a, b);
+            functionBinaryOperatorResult.Invoke(null);
         }
 
         [Preserve]
@@ -628,11 +628,11 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object a = default;
             UnityEngine.Object b = default;
 
-            var unaryOperatorResult = a == b;
-            StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> functionUnaryOperatorResult = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+            var binaryOperatorResult = a == b;
+            StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> functionBinaryOperatorResult = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
 
-            functionUnaryOperatorResult.Invoke(null, a, b);
-            functionUnaryOperatorResult.Invoke(null);
+            functionBinaryOperatorResult.Invoke(null, a, b);
+            functionBinaryOperatorResult.Invoke(null);
         }
 
         [Preserve]
@@ -641,11 +641,11 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object a = default;
             UnityEngine.Object b = default;
 
-            var unaryOperatorResult = a != b;
-            StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> functionUnaryOperatorResult = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+            var binaryOperatorResult = a != b;
+            StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> functionBinaryOperatorResult = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
 
-            functionUnaryOperatorResult.Invoke(null, a, b);
-            functionUnaryOperatorResult.Invoke(null);
+            functionBinaryOperatorResult.Invoke(null, a, b);
+            functionBinaryOperatorResult.Invoke(null);
         }
 
         [Preserve]
@@ -666,11 +666,11 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object a = default;
             UnityEngine.Object b = default;
 
-            var unaryOperatorResult = a == b;
-            StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> functionUnaryOperatorResult = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+            var binaryOperatorResult = a == b;
+            StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> functionBinaryOperatorResult = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
 
-            functionUnaryOperatorResult.Invoke(null, a, b);
-            functionUnaryOperatorResult.Invoke(null);
+            functionBinaryOperatorResult.Invoke(null, a, b);
+            functionBinaryOperatorResult.Invoke(null);
         }
 
         [Preserve]
@@ -679,11 +679,11 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object a = default;
             UnityEngine.Object b = default;
 
-            var unaryOperatorResult = a != b;
-            StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> functionUnaryOperatorResult = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+            var binaryOperatorResult = a != b;
+            StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> functionBinaryOperatorResult = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
 
-            functionUnaryOperatorResult.Invoke(null, a, b);
-            functionUnaryOperatorResult.Invoke(null);
+            functionBinaryOperatorResult.Invoke(null, a, b);
+            functionBinaryOperatorResult.Invoke(null);
         }
 
         [Preserve]
@@ -704,11 +704,11 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object a = default;
             UnityEngine.Object b = default;
 
-            var unaryOperatorResult = a == b;
-            StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> functionUnaryOperatorResult = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+            var binaryOperatorResult = a == b;
+            StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> functionBinaryOperatorResult = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
 
-            functionUnaryOperatorResult.Invoke(null, a, b);
-            functionUnaryOperatorResult.Invoke(null);
+            functionBinaryOperatorResult.Invoke(null, a, b);
+            functionBinaryOperatorResult.Invoke(null);
         }
 
         [Preserve]
@@ -717,11 +717,11 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object a = default;
             UnityEngine.Object b = default;
 
-            var unaryOperatorResult = a != b;
-            StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> functionUnaryOperatorResult = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+            var binaryOperatorResult = a != b;
+            StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> functionBinaryOperatorResult = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
 
-            functionUnaryOperatorResult.Invoke(null, a, b);
-            functionUnaryOperatorResult.Invoke(null);
+            functionBinaryOperatorResult.Invoke(null, a, b);
+            functionBinaryOperatorResult.Invoke(null);
         }
 
         [Preserve]
@@ -742,11 +742,11 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object a = default;
             UnityEngine.Object b = default;
 
-            var unaryOperatorResult = a == b;
-            StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> functionUnaryOperatorResult = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+            var binaryOperatorResult = a == b;
+            StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> functionBinaryOperatorResult = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
 
-            functionUnaryOperatorResult.Invoke(null, a, b);
-            functionUnaryOperatorResult.Invoke(null);
+            functionBinaryOperatorResult.Invoke(null, a, b);
+            functionBinaryOperatorResult.Invoke(null);
         }
 
         [Preserve]
@@ -755,11 +755,11 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object a = default;
             UnityEngine.Object b = default;
 
-            var unaryOperatorResult = a != b;
-            StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> functionUnaryOperatorResult = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+            var binaryOperatorResult = a != b;
+            StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> functionBinaryOperatorResult = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
 
-            functionUnaryOperatorResult.Invoke(null, a, b);
-            functionUnaryOperatorResult.Invoke(null);
+            functionBinaryOperatorResult.Invoke(null, a, b);
+            functionBinaryOperatorResult.Invoke(null);
         }
 
         /// <summary>
@@ -785,11 +785,11 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object a = default;
             UnityEngine.Object b = default;
 
-            var unaryOperatorResult = a == b;
-            StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> functionUnaryOperatorResult = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+            var binaryOperatorResult = a == b;
+            StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> functionBinaryOperatorResult = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
 
-            functionUnaryOperatorResult.Invoke(null, a, b);
-            functionUnaryOperatorResult.Invoke(null);
+            functionBinaryOperatorResult.Invoke(null, a, b);
+            functionBinaryOperatorResult.Invoke(null);
         }
 
         [Preserve]
@@ -798,11 +798,11 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object a = default;
             UnityEngine.Object b = default;
 
-            var unaryOperatorResult = a != b;
-            StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> functionUnaryOperatorResult = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+            var binaryOperatorResult = a != b;
+            StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> functionBinaryOperatorResult = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
 
-            functionUnaryOperatorResult.Invoke(null, a, b);
-            functionUnaryOperatorResult.Invoke(null);
+            functionBinaryOperatorResult.Invoke(null, a, b);
+            functionBinaryOperatorResult.Invoke(null);
         }
 	}
 }
