@@ -26,9 +26,9 @@ namespace Unity.VisualScripting.Generated.Aot
             Object arg0 = default(Object);
             Object arg1 = default(Object);
             // Referencing the operator directly keeps UnityEngine.Object's == in the build. With
-            // both sides null, Unity's == returns true. o1 is never read; warning 219 is disabled
-            // at the top for exactly these locals.
-            var o1 = arg0 == arg1;
+            // both sides null, Unity's == returns true. The result is never read; warning 219 is
+            // disabled at the top for exactly these locals.
+            var result = arg0 == arg1;
             // Naming the closed generic type StaticFunctionInvoker<Object, Object, bool> makes the
             // AOT compiler generate its code ahead of time. Without it, a visual script calling
             // this operator would need that instantiation built at runtime, which platforms
@@ -54,7 +54,7 @@ namespace Unity.VisualScripting.Generated.Aot
             Object arg1 = default(Object);
             // Unity's != is the negation of its ==, so with two nulls this evaluates to false.
             // Only the reference matters here.
-            var o1 = arg0 != arg1;
+            var result = arg0 != arg1;
             var invoker = new StaticFunctionInvoker<Object, Object, bool>(null);
             invoker.Invoke(null, arg0, arg1);
             invoker.Invoke(null);
@@ -71,7 +71,7 @@ namespace Unity.VisualScripting.Generated.Aot
             Object param0 = default(Object);
             // The explicit cast binds to the implicit bool conversion on UnityEngine.Object. With
             // a null argument it evaluates to false.
-            var o1 = (bool)param0;
+            var result = (bool)param0;
             // The conversion takes one argument, so its invoker has one parameter type and a bool
             // result. This is a different closed generic type from the two-operand invoker, and it
             // needs its own reference.
@@ -87,7 +87,7 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             Object param0 = default(Object);
             Object param1 = default(Object);
-            var o1 = param0 == param1;
+            var result = param0 == param1;
             var invoker = new StaticFunctionInvoker<Object, Object, bool>(null);
             invoker.Invoke(null, param0, param1);
             invoker.Invoke(null);
@@ -98,7 +98,7 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             Object param0 = default(Object);
             Object param1 = default(Object);
-            var o1 = param0 != param1;
+            var result = param0 != param1;
             var invoker = new StaticFunctionInvoker<Object, Object, bool>(null);
             invoker.Invoke(null, param0, param1);
             invoker.Invoke(null);
@@ -112,7 +112,7 @@ namespace Unity.VisualScripting.Generated.Aot
         public static void UnityEngine_EventSystems_EventSystem_op_Implicit()
         {
             Object param0 = default(Object);
-            var o1 = (bool)param0;
+            var result = (bool)param0;
             var invoker = new StaticFunctionInvoker<Object, bool>(null);
             invoker.Invoke(null, param0);
             invoker.Invoke(null);
@@ -123,7 +123,7 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             Object param0 = default(Object);
             Object param1 = default(Object);
-            var o1 = param0 == param1;
+            var result = param0 == param1;
             var invoker = new StaticFunctionInvoker<Object, Object, bool>(null);
             invoker.Invoke(null, param0, param1);
             invoker.Invoke(null);
@@ -134,7 +134,7 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             Object param0 = default(Object);
             Object param1 = default(Object);
-            var o1 = param0 != param1;
+            var result = param0 != param1;
             var invoker = new StaticFunctionInvoker<Object, Object, bool>(null);
             invoker.Invoke(null, param0, param1);
             invoker.Invoke(null);
@@ -147,7 +147,7 @@ namespace Unity.VisualScripting.Generated.Aot
         public static void UnityEngine_EventSystems_EventTrigger_op_Implicit()
         {
             Object param0 = default(Object);
-            var o1 = (bool)param0;
+            var result = (bool)param0;
             var invoker = new StaticFunctionInvoker<Object, bool>(null);
             invoker.Invoke(null, param0);
             invoker.Invoke(null);
@@ -158,7 +158,7 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             Object param0 = default(Object);
             Object param1 = default(Object);
-            var o1 = param0 == param1;
+            var result = param0 == param1;
             var invoker = new StaticFunctionInvoker<Object, Object, bool>(null);
             invoker.Invoke(null, param0, param1);
             invoker.Invoke(null);
@@ -169,7 +169,7 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             Object param0 = default(Object);
             Object param1 = default(Object);
-            var o1 = param0 != param1;
+            var result = param0 != param1;
             var invoker = new StaticFunctionInvoker<Object, Object, bool>(null);
             invoker.Invoke(null, param0, param1);
             invoker.Invoke(null);
@@ -182,7 +182,7 @@ namespace Unity.VisualScripting.Generated.Aot
         public static void UnityEngine_EventSystems_BaseInput_op_Implicit()
         {
             Object param0 = default(Object);
-            var o1 = (bool)param0;
+            var result = (bool)param0;
             var invoker = new StaticFunctionInvoker<Object, bool>(null);
             invoker.Invoke(null, param0);
             invoker.Invoke(null);
@@ -193,7 +193,7 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             Object param0 = default(Object);
             Object param1 = default(Object);
-            var o1 = param0 == param1;
+            var result = param0 == param1;
             var invoker = new StaticFunctionInvoker<Object, Object, bool>(null);
             invoker.Invoke(null, param0, param1);
             invoker.Invoke(null);
@@ -204,7 +204,7 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             Object param0 = default(Object);
             Object param1 = default(Object);
-            var o1 = param0 != param1;
+            var result = param0 != param1;
             var invoker = new StaticFunctionInvoker<Object, Object, bool>(null);
             invoker.Invoke(null, param0, param1);
             invoker.Invoke(null);
@@ -217,7 +217,7 @@ namespace Unity.VisualScripting.Generated.Aot
         public static void UnityEngine_EventSystems_BaseInputModule_op_Implicit()
         {
             Object param0 = default(Object);
-            var o1 = (bool)param0;
+            var result = (bool)param0;
             var invoker = new StaticFunctionInvoker<Object, bool>(null);
             invoker.Invoke(null, param0);
             invoker.Invoke(null);
@@ -228,7 +228,7 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             Object param0 = default(Object);
             Object param1 = default(Object);
-            var o1 = param0 == param1;
+            var result = param0 == param1;
             var invoker = new StaticFunctionInvoker<Object, Object, bool>(null);
             invoker.Invoke(null, param0, param1);
             invoker.Invoke(null);
@@ -239,7 +239,7 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             Object param0 = default(Object);
             Object param1 = default(Object);
-            var o1 = param0 != param1;
+            var result = param0 != param1;
             var invoker = new StaticFunctionInvoker<Object, Object, bool>(null);
             invoker.Invoke(null, param0, param1);
             invoker.Invoke(null);
@@ -252,7 +252,7 @@ namespace Unity.VisualScripting.Generated.Aot
         public static void UnityEngine_EventSystems_PointerInputModule_op_Implicit()
         {
             Object param0 = default(Object);
-            var o1 = (bool)param0;
+            var result = (bool)param0;
             var invoker = new StaticFunctionInvoker<Object, bool>(null);
             invoker.Invoke(null, param0);
             invoker.Invoke(null);
@@ -263,7 +263,7 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             Object param0 = default(Object);
             Object param1 = default(Object);
-            var o1 = param0 == param1;
+            var result = param0 == param1;
             var invoker = new StaticFunctionInvoker<Object, Object, bool>(null);
             invoker.Invoke(null, param0, param1);
             invoker.Invoke(null);
@@ -274,7 +274,7 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             Object param0 = default(Object);
             Object param1 = default(Object);
-            var o1 = param0 != param1;
+            var result = param0 != param1;
             var invoker = new StaticFunctionInvoker<Object, Object, bool>(null);
             invoker.Invoke(null, param0, param1);
             invoker.Invoke(null);
@@ -286,7 +286,7 @@ namespace Unity.VisualScripting.Generated.Aot
         public static void UnityEngine_EventSystems_StandaloneInputModule_op_Implicit()
         {
             Object param0 = default(Object);
-            var o1 = (bool)param0;
+            var result = (bool)param0;
             var invoker = new StaticFunctionInvoker<Object, bool>(null);
             invoker.Invoke(null, param0);
             invoker.Invoke(null);
@@ -297,7 +297,7 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             Object param0 = default(Object);
             Object param1 = default(Object);
-            var o1 = param0 == param1;
+            var result = param0 == param1;
             var invoker = new StaticFunctionInvoker<Object, Object, bool>(null);
             invoker.Invoke(null, param0, param1);
             invoker.Invoke(null);
@@ -308,7 +308,7 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             Object param0 = default(Object);
             Object param1 = default(Object);
-            var o1 = param0 != param1;
+            var result = param0 != param1;
             var invoker = new StaticFunctionInvoker<Object, Object, bool>(null);
             invoker.Invoke(null, param0, param1);
             invoker.Invoke(null);
@@ -321,7 +321,7 @@ namespace Unity.VisualScripting.Generated.Aot
         public static void UnityEngine_EventSystems_BaseRaycaster_op_Implicit()
         {
             Object param0 = default(Object);
-            var o1 = (bool)param0;
+            var result = (bool)param0;
             var invoker = new StaticFunctionInvoker<Object, bool>(null);
             invoker.Invoke(null, param0);
             invoker.Invoke(null);
@@ -332,7 +332,7 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             Object param0 = default(Object);
             Object param1 = default(Object);
-            var o1 = param0 == param1;
+            var result = param0 == param1;
             var invoker = new StaticFunctionInvoker<Object, Object, bool>(null);
             invoker.Invoke(null, param0, param1);
             invoker.Invoke(null);
@@ -343,7 +343,7 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             Object param0 = default(Object);
             Object param1 = default(Object);
-            var o1 = param0 != param1;
+            var result = param0 != param1;
             var invoker = new StaticFunctionInvoker<Object, Object, bool>(null);
             invoker.Invoke(null, param0, param1);
             invoker.Invoke(null);
@@ -355,7 +355,7 @@ namespace Unity.VisualScripting.Generated.Aot
         public static void UnityEngine_EventSystems_Physics2DRaycaster_op_Implicit()
         {
             Object param0 = default(Object);
-            var o1 = (bool)param0;
+            var result = (bool)param0;
             var invoker = new StaticFunctionInvoker<Object, bool>(null);
             invoker.Invoke(null, param0);
             invoker.Invoke(null);
@@ -366,7 +366,7 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             Object param0 = default(Object);
             Object param1 = default(Object);
-            var o1 = param0 == param1;
+            var result = param0 == param1;
             var invoker = new StaticFunctionInvoker<Object, Object, bool>(null);
             invoker.Invoke(null, param0, param1);
             invoker.Invoke(null);
@@ -377,7 +377,7 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             Object param0 = default(Object);
             Object param1 = default(Object);
-            var o1 = param0 != param1;
+            var result = param0 != param1;
             var invoker = new StaticFunctionInvoker<Object, Object, bool>(null);
             invoker.Invoke(null, param0, param1);
             invoker.Invoke(null);
@@ -389,7 +389,7 @@ namespace Unity.VisualScripting.Generated.Aot
         public static void UnityEngine_EventSystems_PhysicsRaycaster_op_Implicit()
         {
             Object param0 = default(Object);
-            var o1 = (bool)param0;
+            var result = (bool)param0;
             var invoker = new StaticFunctionInvoker<Object, bool>(null);
             invoker.Invoke(null, param0);
             invoker.Invoke(null);
@@ -400,7 +400,7 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             Object param0 = default(Object);
             Object param1 = default(Object);
-            var o1 = param0 == param1;
+            var result = param0 == param1;
             var invoker = new StaticFunctionInvoker<Object, Object, bool>(null);
             invoker.Invoke(null, param0, param1);
             invoker.Invoke(null);
@@ -411,7 +411,7 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             Object param0 = default(Object);
             Object param1 = default(Object);
-            var o1 = param0 != param1;
+            var result = param0 != param1;
             var invoker = new StaticFunctionInvoker<Object, Object, bool>(null);
             invoker.Invoke(null, param0, param1);
             invoker.Invoke(null);
@@ -424,7 +424,7 @@ namespace Unity.VisualScripting.Generated.Aot
         public static void UnityEngine_EventSystems_UIBehaviour_op_Implicit()
         {
             Object param0 = default(Object);
-            var o1 = (bool)param0;
+            var result = (bool)param0;
             var invoker = new StaticFunctionInvoker<Object, bool>(null);
             invoker.Invoke(null, param0);
             invoker.Invoke(null);
@@ -435,7 +435,7 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             Object param0 = default(Object);
             Object param1 = default(Object);
-            var o1 = param0 == param1;
+            var result = param0 == param1;
             var invoker = new StaticFunctionInvoker<Object, Object, bool>(null);
             invoker.Invoke(null, param0, param1);
             invoker.Invoke(null);
@@ -446,7 +446,7 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             Object param0 = default(Object);
             Object param1 = default(Object);
-            var o1 = param0 != param1;
+            var result = param0 != param1;
             var invoker = new StaticFunctionInvoker<Object, Object, bool>(null);
             invoker.Invoke(null, param0, param1);
             invoker.Invoke(null);
@@ -459,7 +459,7 @@ namespace Unity.VisualScripting.Generated.Aot
         public static void UnityEngine_Timeline_ActivationTrack_op_Implicit()
         {
             Object param0 = default(Object);
-            var o1 = (bool)param0;
+            var result = (bool)param0;
             var invoker = new StaticFunctionInvoker<Object, bool>(null);
             invoker.Invoke(null, param0);
             invoker.Invoke(null);
@@ -470,7 +470,7 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             Object param0 = default(Object);
             Object param1 = default(Object);
-            var o1 = param0 == param1;
+            var result = param0 == param1;
             var invoker = new StaticFunctionInvoker<Object, Object, bool>(null);
             invoker.Invoke(null, param0, param1);
             invoker.Invoke(null);
@@ -481,7 +481,7 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             Object param0 = default(Object);
             Object param1 = default(Object);
-            var o1 = param0 != param1;
+            var result = param0 != param1;
             var invoker = new StaticFunctionInvoker<Object, Object, bool>(null);
             invoker.Invoke(null, param0, param1);
             invoker.Invoke(null);
@@ -493,7 +493,7 @@ namespace Unity.VisualScripting.Generated.Aot
         public static void UnityEngine_Timeline_AnimationPlayableAsset_op_Implicit()
         {
             Object param0 = default(Object);
-            var o1 = (bool)param0;
+            var result = (bool)param0;
             var invoker = new StaticFunctionInvoker<Object, bool>(null);
             invoker.Invoke(null, param0);
             invoker.Invoke(null);
@@ -504,7 +504,7 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             Object param0 = default(Object);
             Object param1 = default(Object);
-            var o1 = param0 == param1;
+            var result = param0 == param1;
             var invoker = new StaticFunctionInvoker<Object, Object, bool>(null);
             invoker.Invoke(null, param0, param1);
             invoker.Invoke(null);
@@ -515,7 +515,7 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             Object param0 = default(Object);
             Object param1 = default(Object);
-            var o1 = param0 != param1;
+            var result = param0 != param1;
             var invoker = new StaticFunctionInvoker<Object, Object, bool>(null);
             invoker.Invoke(null, param0, param1);
             invoker.Invoke(null);
@@ -527,7 +527,7 @@ namespace Unity.VisualScripting.Generated.Aot
         public static void UnityEngine_Timeline_AnimationTrack_op_Implicit()
         {
             Object param0 = default(Object);
-            var o1 = (bool)param0;
+            var result = (bool)param0;
             var invoker = new StaticFunctionInvoker<Object, bool>(null);
             invoker.Invoke(null, param0);
             invoker.Invoke(null);
@@ -538,7 +538,7 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             Object param0 = default(Object);
             Object param1 = default(Object);
-            var o1 = param0 == param1;
+            var result = param0 == param1;
             var invoker = new StaticFunctionInvoker<Object, Object, bool>(null);
             invoker.Invoke(null, param0, param1);
             invoker.Invoke(null);
@@ -549,7 +549,7 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             Object param0 = default(Object);
             Object param1 = default(Object);
-            var o1 = param0 != param1;
+            var result = param0 != param1;
             var invoker = new StaticFunctionInvoker<Object, Object, bool>(null);
             invoker.Invoke(null, param0, param1);
             invoker.Invoke(null);
@@ -561,7 +561,7 @@ namespace Unity.VisualScripting.Generated.Aot
         public static void UnityEngine_Timeline_TimelineAsset_op_Implicit()
         {
             Object param0 = default(Object);
-            var o1 = (bool)param0;
+            var result = (bool)param0;
             var invoker = new StaticFunctionInvoker<Object, bool>(null);
             invoker.Invoke(null, param0);
             invoker.Invoke(null);
@@ -572,7 +572,7 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             Object param0 = default(Object);
             Object param1 = default(Object);
-            var o1 = param0 == param1;
+            var result = param0 == param1;
             var invoker = new StaticFunctionInvoker<Object, Object, bool>(null);
             invoker.Invoke(null, param0, param1);
             invoker.Invoke(null);
@@ -583,7 +583,7 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             Object param0 = default(Object);
             Object param1 = default(Object);
-            var o1 = param0 != param1;
+            var result = param0 != param1;
             var invoker = new StaticFunctionInvoker<Object, Object, bool>(null);
             invoker.Invoke(null, param0, param1);
             invoker.Invoke(null);
@@ -595,7 +595,7 @@ namespace Unity.VisualScripting.Generated.Aot
         public static void UnityEngine_Timeline_TrackAsset_op_Implicit()
         {
             Object param0 = default(Object);
-            var o1 = (bool)param0;
+            var result = (bool)param0;
             var invoker = new StaticFunctionInvoker<Object, bool>(null);
             invoker.Invoke(null, param0);
             invoker.Invoke(null);
@@ -606,7 +606,7 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             Object param0 = default(Object);
             Object param1 = default(Object);
-            var o1 = param0 == param1;
+            var result = param0 == param1;
             var invoker = new StaticFunctionInvoker<Object, Object, bool>(null);
             invoker.Invoke(null, param0, param1);
             invoker.Invoke(null);
@@ -617,7 +617,7 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             Object param0 = default(Object);
             Object param1 = default(Object);
-            var o1 = param0 != param1;
+            var result = param0 != param1;
             var invoker = new StaticFunctionInvoker<Object, Object, bool>(null);
             invoker.Invoke(null, param0, param1);
             invoker.Invoke(null);
@@ -629,7 +629,7 @@ namespace Unity.VisualScripting.Generated.Aot
         public static void UnityEngine_Timeline_AudioPlayableAsset_op_Implicit()
         {
             Object param0 = default(Object);
-            var o1 = (bool)param0;
+            var result = (bool)param0;
             var invoker = new StaticFunctionInvoker<Object, bool>(null);
             invoker.Invoke(null, param0);
             invoker.Invoke(null);
@@ -640,7 +640,7 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             Object param0 = default(Object);
             Object param1 = default(Object);
-            var o1 = param0 == param1;
+            var result = param0 == param1;
             var invoker = new StaticFunctionInvoker<Object, Object, bool>(null);
             invoker.Invoke(null, param0, param1);
             invoker.Invoke(null);
@@ -651,7 +651,7 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             Object param0 = default(Object);
             Object param1 = default(Object);
-            var o1 = param0 != param1;
+            var result = param0 != param1;
             var invoker = new StaticFunctionInvoker<Object, Object, bool>(null);
             invoker.Invoke(null, param0, param1);
             invoker.Invoke(null);
@@ -664,7 +664,7 @@ namespace Unity.VisualScripting.Generated.Aot
         public static void UnityEngine_Timeline_AudioTrack_op_Implicit()
         {
             Object param0 = default(Object);
-            var o1 = (bool)param0;
+            var result = (bool)param0;
             var invoker = new StaticFunctionInvoker<Object, bool>(null);
             invoker.Invoke(null, param0);
             invoker.Invoke(null);
@@ -675,7 +675,7 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             Object param0 = default(Object);
             Object param1 = default(Object);
-            var o1 = param0 == param1;
+            var result = param0 == param1;
             var invoker = new StaticFunctionInvoker<Object, Object, bool>(null);
             invoker.Invoke(null, param0, param1);
             invoker.Invoke(null);
@@ -686,7 +686,7 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             Object param0 = default(Object);
             Object param1 = default(Object);
-            var o1 = param0 != param1;
+            var result = param0 != param1;
             var invoker = new StaticFunctionInvoker<Object, Object, bool>(null);
             invoker.Invoke(null, param0, param1);
             invoker.Invoke(null);

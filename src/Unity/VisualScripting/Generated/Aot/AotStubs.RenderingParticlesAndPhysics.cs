@@ -24,7 +24,7 @@ namespace Unity.VisualScripting.Generated.Aot
             // Writing the operator out in code is what gives the compiler a reference to it. With
             // both operands null this evaluates to true, because Unity's equality treats two nulls
             // as equal.
-            var an = (a == b);
+            var result = (a == b);
 
             // We must initialize generic types, because classes may only be partially AOT compiled.
             var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(default);
@@ -48,7 +48,7 @@ namespace Unity.VisualScripting.Generated.Aot
             // With both operands null this evaluates to false, the exact opposite of the equality
             // stub above. Inequality is its own operator member, so it needs a reference of its
             // own.
-            var an = (a != b);
+            var result = (a != b);
 
             // We must initialize generic types, because classes may only be partially AOT compiled.
             var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(default);
@@ -68,7 +68,7 @@ namespace Unity.VisualScripting.Generated.Aot
             // objects, so here it yields false. The cast must be written explicitly: a bare object
             // in a Boolean position does not bind to the conversion, and the compiler would then
             // see no reference to it.
-            var an = (System.Boolean)a;
+            var result = (System.Boolean)a;
 
             // We must initialize generic types, because classes may only be partially AOT compiled.
             var invoker = new StaticFunctionInvoker<UnityEngine.Object, System.Boolean>(default);
@@ -84,7 +84,7 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object a = default;
             UnityEngine.Object b = default;
 
-            var an = (a == b);
+            var result = (a == b);
 
             // We must initialize generic types, because classes may only be partially AOT compiled.
             var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(default);
@@ -98,7 +98,7 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object a = default;
             UnityEngine.Object b = default;
 
-            var an = (a != b);
+            var result = (a != b);
 
             // We must initialize generic types, because classes may only be partially AOT compiled.
             var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(default);
@@ -113,7 +113,7 @@ namespace Unity.VisualScripting.Generated.Aot
             // Render pipeline assets are often left unassigned, so graphs test them with this
             // conversion. With the null operand it yields false, the same as for every other type
             // in this file.
-            var an = (System.Boolean)a;
+            var result = (System.Boolean)a;
 
             // We must initialize generic types, because classes may only be partially AOT compiled.
             var invoker = new StaticFunctionInvoker<UnityEngine.Object, System.Boolean>(default);
@@ -129,7 +129,7 @@ namespace Unity.VisualScripting.Generated.Aot
 
             // Here too the operator reached is the one inherited from UnityEngine.Object, so the
             // result for two nulls is true.
-            var an = (a == b);
+            var result = (a == b);
 
             // We must initialize generic types, because classes may only be partially AOT compiled.
             var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(default);
@@ -143,7 +143,7 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object a = default;
             UnityEngine.Object b = default;
 
-            var an = (a != b);
+            var result = (a != b);
 
             // We must initialize generic types, because classes may only be partially AOT compiled.
             var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(default);
@@ -155,7 +155,7 @@ namespace Unity.VisualScripting.Generated.Aot
         public static void UnityEngine_Rendering_RenderPipelineGlobalSettings_op_Implicit()
         {
             UnityEngine.Object a = default;
-            var an = (System.Boolean)a;
+            var result = (System.Boolean)a;
 
             // We must initialize generic types, because classes may only be partially AOT compiled.
             var invoker = new StaticFunctionInvoker<UnityEngine.Object, System.Boolean>(default);
@@ -169,7 +169,7 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object a = default;
             UnityEngine.Object b = default;
 
-            var an = (a == b);
+            var result = (a == b);
 
             // We must initialize generic types, because classes may only be partially AOT compiled.
             var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(default);
@@ -183,7 +183,7 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object a = default;
             UnityEngine.Object b = default;
 
-            var an = (a != b);
+            var result = (a != b);
 
             // We must initialize generic types, because classes may only be partially AOT compiled.
             var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(default);
@@ -199,7 +199,7 @@ namespace Unity.VisualScripting.Generated.Aot
         public static void UnityEngine_Rendering_SortingGroup_op_Implicit()
         {
             UnityEngine.Object a = default;
-            var an = (System.Boolean)a;
+            var result = (System.Boolean)a;
 
             // We must initialize generic types, because classes may only be partially AOT compiled.
             var invoker = new StaticFunctionInvoker<UnityEngine.Object, System.Boolean>(default);
@@ -213,7 +213,7 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object a = default;
             UnityEngine.Object b = default;
 
-            var an = (a == b);
+            var result = (a == b);
 
             // We must initialize generic types, because classes may only be partially AOT compiled.
             var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(default);
@@ -227,7 +227,7 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object a = default;
             UnityEngine.Object b = default;
 
-            var an = (a != b);
+            var result = (a != b);
 
             // We must initialize generic types, because classes may only be partially AOT compiled.
             var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(default);
@@ -239,7 +239,7 @@ namespace Unity.VisualScripting.Generated.Aot
         public static void UnityEngine_Playables_PlayableAsset_op_Implicit()
         {
             UnityEngine.Object a = default;
-            var an = (System.Boolean)a;
+            var result = (System.Boolean)a;
 
             // We must initialize generic types, because classes may only be partially AOT compiled.
             var invoker = new StaticFunctionInvoker<UnityEngine.Object, System.Boolean>(default);
@@ -253,7 +253,7 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object a = default;
             UnityEngine.Object b = default;
 
-            var an = (a == b);
+            var result = (a == b);
 
             // We must initialize generic types, because classes may only be partially AOT compiled.
             var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(default);
@@ -267,7 +267,7 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object a = default;
             UnityEngine.Object b = default;
 
-            var an = (a != b);
+            var result = (a != b);
 
             // We must initialize generic types, because classes may only be partially AOT compiled.
             var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(default);
@@ -283,7 +283,7 @@ namespace Unity.VisualScripting.Generated.Aot
         public static void UnityEngine_Experimental_Rendering_RayTracingShader_op_Implicit()
         {
             UnityEngine.Object a = default;
-            var an = (System.Boolean)a;
+            var result = (System.Boolean)a;
 
             // We must initialize generic types, because classes may only be partially AOT compiled.
             var invoker = new StaticFunctionInvoker<UnityEngine.Object, System.Boolean>(default);
@@ -297,7 +297,7 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object a = default;
             UnityEngine.Object b = default;
 
-            var an = (a == b);
+            var result = (a == b);
 
             // We must initialize generic types, because classes may only be partially AOT compiled.
             var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(default);
@@ -311,7 +311,7 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object a = default;
             UnityEngine.Object b = default;
 
-            var an = (a != b);
+            var result = (a != b);
 
             // We must initialize generic types, because classes may only be partially AOT compiled.
             var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(default);
@@ -323,7 +323,7 @@ namespace Unity.VisualScripting.Generated.Aot
         public static void UnityEngine_Playables_PlayableDirector_op_Implicit()
         {
             UnityEngine.Object a = default;
-            var an = (System.Boolean)a;
+            var result = (System.Boolean)a;
 
             // We must initialize generic types, because classes may only be partially AOT compiled.
             var invoker = new StaticFunctionInvoker<UnityEngine.Object, System.Boolean>(default);
@@ -337,7 +337,7 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object a = default;
             UnityEngine.Object b = default;
 
-            var an = (a == b);
+            var result = (a == b);
 
             // We must initialize generic types, because classes may only be partially AOT compiled.
             var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(default);
@@ -351,7 +351,7 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object a = default;
             UnityEngine.Object b = default;
 
-            var an = (a != b);
+            var result = (a != b);
 
             // We must initialize generic types, because classes may only be partially AOT compiled.
             var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(default);
@@ -367,7 +367,7 @@ namespace Unity.VisualScripting.Generated.Aot
         public static void UnityEngine_GUISkin_op_Implicit()
         {
             UnityEngine.Object a = default;
-            var an = (System.Boolean)a;
+            var result = (System.Boolean)a;
 
             // We must initialize generic types, because classes may only be partially AOT compiled.
             var invoker = new StaticFunctionInvoker<UnityEngine.Object, System.Boolean>(default);
@@ -381,7 +381,7 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object a = default;
             UnityEngine.Object b = default;
 
-            var an = (a == b);
+            var result = (a == b);
 
             // We must initialize generic types, because classes may only be partially AOT compiled.
             var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(default);
@@ -395,7 +395,7 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object a = default;
             UnityEngine.Object b = default;
 
-            var an = (a != b);
+            var result = (a != b);
 
             // We must initialize generic types, because classes may only be partially AOT compiled.
             var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(default);
@@ -412,7 +412,7 @@ namespace Unity.VisualScripting.Generated.Aot
         public static void UnityEngine_ParticleSystem_op_Implicit()
         {
             UnityEngine.Object a = default;
-            var an = (System.Boolean)a;
+            var result = (System.Boolean)a;
 
             // We must initialize generic types, because classes may only be partially AOT compiled.
             var invoker = new StaticFunctionInvoker<UnityEngine.Object, System.Boolean>(default);
@@ -426,7 +426,7 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object a = default;
             UnityEngine.Object b = default;
 
-            var an = (a == b);
+            var result = (a == b);
 
             // We must initialize generic types, because classes may only be partially AOT compiled.
             var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(default);
@@ -440,7 +440,7 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object a = default;
             UnityEngine.Object b = default;
 
-            var an = (a != b);
+            var result = (a != b);
 
             // We must initialize generic types, because classes may only be partially AOT compiled.
             var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(default);
@@ -452,7 +452,7 @@ namespace Unity.VisualScripting.Generated.Aot
         public static void UnityEngine_ParticleSystemRenderer_op_Implicit()
         {
             UnityEngine.Object a = default;
-            var an = (System.Boolean)a;
+            var result = (System.Boolean)a;
 
             // We must initialize generic types, because classes may only be partially AOT compiled.
             var invoker = new StaticFunctionInvoker<UnityEngine.Object, System.Boolean>(default);
@@ -466,7 +466,7 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object a = default;
             UnityEngine.Object b = default;
 
-            var an = (a == b);
+            var result = (a == b);
 
             // We must initialize generic types, because classes may only be partially AOT compiled.
             var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(default);
@@ -480,7 +480,7 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object a = default;
             UnityEngine.Object b = default;
 
-            var an = (a != b);
+            var result = (a != b);
 
             // We must initialize generic types, because classes may only be partially AOT compiled.
             var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(default);
@@ -492,7 +492,7 @@ namespace Unity.VisualScripting.Generated.Aot
         public static void UnityEngine_ParticleSystemForceField_op_Implicit()
         {
             UnityEngine.Object a = default;
-            var an = (System.Boolean)a;
+            var result = (System.Boolean)a;
 
             // We must initialize generic types, because classes may only be partially AOT compiled.
             var invoker = new StaticFunctionInvoker<UnityEngine.Object, System.Boolean>(default);
@@ -506,7 +506,7 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object a = default;
             UnityEngine.Object b = default;
 
-            var an = (a == b);
+            var result = (a == b);
 
             // We must initialize generic types, because classes may only be partially AOT compiled.
             var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(default);
@@ -520,7 +520,7 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object a = default;
             UnityEngine.Object b = default;
 
-            var an = (a != b);
+            var result = (a != b);
 
             // We must initialize generic types, because classes may only be partially AOT compiled.
             var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(default);
@@ -536,7 +536,7 @@ namespace Unity.VisualScripting.Generated.Aot
         public static void UnityEngine_ArticulationBody_op_Implicit()
         {
             UnityEngine.Object a = default;
-            var an = (System.Boolean)a;
+            var result = (System.Boolean)a;
 
             // We must initialize generic types, because classes may only be partially AOT compiled.
             var invoker = new StaticFunctionInvoker<UnityEngine.Object, System.Boolean>(default);
@@ -550,7 +550,7 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object a = default;
             UnityEngine.Object b = default;
 
-            var an = (a == b);
+            var result = (a == b);
 
             // We must initialize generic types, because classes may only be partially AOT compiled.
             var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(default);
@@ -564,7 +564,7 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object a = default;
             UnityEngine.Object b = default;
 
-            var an = (a != b);
+            var result = (a != b);
 
             // We must initialize generic types, because classes may only be partially AOT compiled.
             var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(default);
@@ -580,7 +580,7 @@ namespace Unity.VisualScripting.Generated.Aot
         public static void UnityEngine_PhysicMaterial_op_Implicit()
         {
             UnityEngine.Object a = default;
-            var an = (System.Boolean)a;
+            var result = (System.Boolean)a;
 
             // We must initialize generic types, because classes may only be partially AOT compiled.
             var invoker = new StaticFunctionInvoker<UnityEngine.Object, System.Boolean>(default);
@@ -594,7 +594,7 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object a = default;
             UnityEngine.Object b = default;
 
-            var an = (a == b);
+            var result = (a == b);
 
             // We must initialize generic types, because classes may only be partially AOT compiled.
             var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(default);
@@ -608,7 +608,7 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object a = default;
             UnityEngine.Object b = default;
 
-            var an = (a != b);
+            var result = (a != b);
 
             // We must initialize generic types, because classes may only be partially AOT compiled.
             var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(default);
@@ -620,7 +620,7 @@ namespace Unity.VisualScripting.Generated.Aot
         public static void UnityEngine_Rigidbody_op_Implicit()
         {
             UnityEngine.Object a = default;
-            var an = (System.Boolean)a;
+            var result = (System.Boolean)a;
 
             // We must initialize generic types, because classes may only be partially AOT compiled.
             var invoker = new StaticFunctionInvoker<UnityEngine.Object, System.Boolean>(default);
@@ -634,7 +634,7 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object a = default;
             UnityEngine.Object b = default;
 
-            var an = (a == b);
+            var result = (a == b);
 
             // We must initialize generic types, because classes may only be partially AOT compiled.
             var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(default);
@@ -648,7 +648,7 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object a = default;
             UnityEngine.Object b = default;
 
-            var an = (a != b);
+            var result = (a != b);
 
             // We must initialize generic types, because classes may only be partially AOT compiled.
             var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(default);
@@ -665,7 +665,7 @@ namespace Unity.VisualScripting.Generated.Aot
         public static void UnityEngine_Collider_op_Implicit()
         {
             UnityEngine.Object a = default;
-            var an = (System.Boolean)a;
+            var result = (System.Boolean)a;
 
             // We must initialize generic types, because classes may only be partially AOT compiled.
             var invoker = new StaticFunctionInvoker<UnityEngine.Object, System.Boolean>(default);
@@ -679,7 +679,7 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object a = default;
             UnityEngine.Object b = default;
 
-            var an = (a == b);
+            var result = (a == b);
 
             // We must initialize generic types, because classes may only be partially AOT compiled.
             var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(default);
@@ -693,7 +693,7 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object a = default;
             UnityEngine.Object b = default;
 
-            var an = (a != b);
+            var result = (a != b);
 
             // We must initialize generic types, because classes may only be partially AOT compiled.
             var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(default);
@@ -705,7 +705,7 @@ namespace Unity.VisualScripting.Generated.Aot
         public static void UnityEngine_CharacterController_op_Implicit()
         {
             UnityEngine.Object a = default;
-            var an = (System.Boolean)a;
+            var result = (System.Boolean)a;
 
             // We must initialize generic types, because classes may only be partially AOT compiled.
             var invoker = new StaticFunctionInvoker<UnityEngine.Object, System.Boolean>(default);
@@ -721,7 +721,7 @@ namespace Unity.VisualScripting.Generated.Aot
 
             // With both operands null this is true. It matches every other equality stub because
             // the operator used is the shared base one.
-            var an = (a == b);
+            var result = (a == b);
 
             // We must initialize generic types, because classes may only be partially AOT compiled.
             var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(default);
@@ -736,7 +736,7 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object b = default;
 
             // With both operands null this is false.
-            var an = (a != b);
+            var result = (a != b);
 
             // We must initialize generic types, because classes may only be partially AOT compiled.
             var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(default);
@@ -748,7 +748,7 @@ namespace Unity.VisualScripting.Generated.Aot
         public static void UnityEngine_MeshCollider_op_Implicit()
         {
             UnityEngine.Object a = default;
-            var an = (System.Boolean)a;
+            var result = (System.Boolean)a;
 
             // We must initialize generic types, because classes may only be partially AOT compiled.
             var invoker = new StaticFunctionInvoker<UnityEngine.Object, System.Boolean>(default);
@@ -762,7 +762,7 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object a = default;
             UnityEngine.Object b = default;
 
-            var an = (a == b);
+            var result = (a == b);
 
             // We must initialize generic types, because classes may only be partially AOT compiled.
             var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(default);
@@ -776,7 +776,7 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object a = default;
             UnityEngine.Object b = default;
 
-            var an = (a != b);
+            var result = (a != b);
 
             // We must initialize generic types, because classes may only be partially AOT compiled.
             var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(default);
@@ -788,7 +788,7 @@ namespace Unity.VisualScripting.Generated.Aot
         public static void UnityEngine_CapsuleCollider_op_Implicit()
         {
             UnityEngine.Object a = default;
-            var an = (System.Boolean)a;
+            var result = (System.Boolean)a;
 
             // We must initialize generic types, because classes may only be partially AOT compiled.
             var invoker = new StaticFunctionInvoker<UnityEngine.Object, System.Boolean>(default);
@@ -802,7 +802,7 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object a = default;
             UnityEngine.Object b = default;
 
-            var an = (a == b);
+            var result = (a == b);
 
             // We must initialize generic types, because classes may only be partially AOT compiled.
             var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(default);
@@ -816,7 +816,7 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object a = default;
             UnityEngine.Object b = default;
 
-            var an = (a != b);
+            var result = (a != b);
 
             // We must initialize generic types, because classes may only be partially AOT compiled.
             var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(default);
@@ -833,7 +833,7 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             UnityEngine.Object a = default;
             // With a null operand this yields false.
-            var an = (System.Boolean)a;
+            var result = (System.Boolean)a;
 
             // We must initialize generic types, because classes may only be partially AOT compiled.
             var invoker = new StaticFunctionInvoker<UnityEngine.Object, System.Boolean>(default);
