@@ -25,7 +25,7 @@ namespace Unity.VisualScripting.Generated.Aot
 			UnityEngine.Object UnityEngine_ObjectArg1 = null;
 			// The result is discarded, and CS0219 is disabled above so the unused local does not
 			// warn. Only the compile-time reference to op_Equality matters here.
-			bool __result18 = UnityEngine_ObjectArg0 == UnityEngine_ObjectArg1;
+			bool result = UnityEngine_ObjectArg0 == UnityEngine_ObjectArg1;
 			// The type arguments must match the operator's signature exactly: two
 			// UnityEngine.Object parameters and a bool return. An ahead-of-time build cannot
 			// create a generic instantiation at run time, so this line is what makes code for this
@@ -51,7 +51,7 @@ namespace Unity.VisualScripting.Generated.Aot
 			UnityEngine.Object UnityEngine_ObjectArg1 = null;
 			// This must stay !=, not !(a == b). The negated form would reference only op_Equality
 			// and let op_Inequality be stripped.
-			bool __result20 = UnityEngine_ObjectArg0 != UnityEngine_ObjectArg1;
+			bool result = UnityEngine_ObjectArg0 != UnityEngine_ObjectArg1;
 			var __func21 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
 			__func21.Invoke(null, UnityEngine_ObjectArg0, UnityEngine_ObjectArg1);
 			__func21.Invoke(null);
@@ -67,7 +67,7 @@ namespace Unity.VisualScripting.Generated.Aot
 			// An explicit cast still calls a user-defined implicit conversion, so this line
 			// references op_Implicit. The operand must stay typed UnityEngine.Object for that
 			// conversion to be found.
-			bool __result18 = (bool)UnityEngine_ObjectArg0;
+			bool result = (bool)UnityEngine_ObjectArg0;
 			// This has one parameter and a bool return, matching the conversion. It is a different
 			// instantiation from the two-argument one in the equality stubs, so each is kept on
 			// its own.
@@ -85,7 +85,7 @@ namespace Unity.VisualScripting.Generated.Aot
 		{
 			UnityEngine.Object UnityEngine_ObjectArg0 = null;
 			UnityEngine.Object UnityEngine_ObjectArg1 = null;
-			bool __result18 = UnityEngine_ObjectArg0 == UnityEngine_ObjectArg1;
+			bool result = UnityEngine_ObjectArg0 == UnityEngine_ObjectArg1;
 			var __func19 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
 			__func19.Invoke(null, UnityEngine_ObjectArg0, UnityEngine_ObjectArg1);
 			__func19.Invoke(null);
@@ -96,7 +96,7 @@ namespace Unity.VisualScripting.Generated.Aot
 		{
 			UnityEngine.Object UnityEngine_ObjectArg0 = null;
 			UnityEngine.Object UnityEngine_ObjectArg1 = null;
-			bool __result18 = UnityEngine_ObjectArg0 != UnityEngine_ObjectArg1;
+			bool result = UnityEngine_ObjectArg0 != UnityEngine_ObjectArg1;
 			var __func19 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
 			__func19.Invoke(null, UnityEngine_ObjectArg0, UnityEngine_ObjectArg1);
 			__func19.Invoke(null);
@@ -111,7 +111,7 @@ namespace Unity.VisualScripting.Generated.Aot
 		public static void UnityEngine_DistanceJoint2D_op_Implicit()
 		{
 			UnityEngine.Object UnityEngine_ObjectArg0 = null;
-			bool __result18 = (bool)UnityEngine_ObjectArg0;
+			bool result = (bool)UnityEngine_ObjectArg0;
 			var __func19 = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
 			__func19.Invoke(null, UnityEngine_ObjectArg0);
 			__func19.Invoke(null);
@@ -122,7 +122,7 @@ namespace Unity.VisualScripting.Generated.Aot
 		{
 			UnityEngine.Object UnityEngine_ObjectArg0 = null;
 			UnityEngine.Object UnityEngine_ObjectArg1 = null;
-			bool __result18 = UnityEngine_ObjectArg0 == UnityEngine_ObjectArg1;
+			bool result = UnityEngine_ObjectArg0 == UnityEngine_ObjectArg1;
 			var __func19 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
 			__func19.Invoke(null, UnityEngine_ObjectArg0, UnityEngine_ObjectArg1);
 			__func19.Invoke(null);
@@ -133,7 +133,7 @@ namespace Unity.VisualScripting.Generated.Aot
 		{
 			UnityEngine.Object UnityEngine_ObjectArg0 = null;
 			UnityEngine.Object UnityEngine_ObjectArg1 = null;
-			bool __result18 = UnityEngine_ObjectArg0 != UnityEngine_ObjectArg1;
+			bool result = UnityEngine_ObjectArg0 != UnityEngine_ObjectArg1;
 			var __func19 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
 			__func19.Invoke(null, UnityEngine_ObjectArg0, UnityEngine_ObjectArg1);
 			__func19.Invoke(null);
@@ -146,7 +146,7 @@ namespace Unity.VisualScripting.Generated.Aot
 		public static void UnityEngine_FrictionJoint2D_op_Implicit()
 		{
 			UnityEngine.Object UnityEngine_ObjectArg0 = null;
-			bool __result18 = (bool)UnityEngine_ObjectArg0;
+			bool result = (bool)UnityEngine_ObjectArg0;
 			var __func19 = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
 			__func19.Invoke(null, UnityEngine_ObjectArg0);
 			__func19.Invoke(null);
@@ -157,7 +157,7 @@ namespace Unity.VisualScripting.Generated.Aot
 		{
 			UnityEngine.Object UnityEngine_ObjectArg0 = null;
 			UnityEngine.Object UnityEngine_ObjectArg1 = null;
-			bool __result18 = UnityEngine_ObjectArg0 == UnityEngine_ObjectArg1;
+			bool result = UnityEngine_ObjectArg0 == UnityEngine_ObjectArg1;
 			var __func19 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
 			__func19.Invoke(null, UnityEngine_ObjectArg0, UnityEngine_ObjectArg1);
 			__func19.Invoke(null);
@@ -168,7 +168,7 @@ namespace Unity.VisualScripting.Generated.Aot
 		{
 			UnityEngine.Object UnityEngine_ObjectArg0 = null;
 			UnityEngine.Object UnityEngine_ObjectArg1 = null;
-			bool __result18 = UnityEngine_ObjectArg0 != UnityEngine_ObjectArg1;
+			bool result = UnityEngine_ObjectArg0 != UnityEngine_ObjectArg1;
 			var __func19 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
 			__func19.Invoke(null, UnityEngine_ObjectArg0, UnityEngine_ObjectArg1);
 			__func19.Invoke(null);
@@ -182,7 +182,7 @@ namespace Unity.VisualScripting.Generated.Aot
 		public static void UnityEngine_HingeJoint2D_op_Implicit()
 		{
 			UnityEngine.Object UnityEngine_ObjectArg0 = null;
-			bool __result18 = (bool)UnityEngine_ObjectArg0;
+			bool result = (bool)UnityEngine_ObjectArg0;
 			var __func19 = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
 			__func19.Invoke(null, UnityEngine_ObjectArg0);
 			__func19.Invoke(null);
@@ -193,7 +193,7 @@ namespace Unity.VisualScripting.Generated.Aot
 		{
 			UnityEngine.Object UnityEngine_ObjectArg0 = null;
 			UnityEngine.Object UnityEngine_ObjectArg1 = null;
-			bool __result18 = UnityEngine_ObjectArg0 == UnityEngine_ObjectArg1;
+			bool result = UnityEngine_ObjectArg0 == UnityEngine_ObjectArg1;
 			var __func19 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
 			__func19.Invoke(null, UnityEngine_ObjectArg0, UnityEngine_ObjectArg1);
 			__func19.Invoke(null);
@@ -204,7 +204,7 @@ namespace Unity.VisualScripting.Generated.Aot
 		{
 			UnityEngine.Object UnityEngine_ObjectArg0 = null;
 			UnityEngine.Object UnityEngine_ObjectArg1 = null;
-			bool __result18 = UnityEngine_ObjectArg0 != UnityEngine_ObjectArg1;
+			bool result = UnityEngine_ObjectArg0 != UnityEngine_ObjectArg1;
 			var __func19 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
 			__func19.Invoke(null, UnityEngine_ObjectArg0, UnityEngine_ObjectArg1);
 			__func19.Invoke(null);
@@ -218,7 +218,7 @@ namespace Unity.VisualScripting.Generated.Aot
 		public static void UnityEngine_RelativeJoint2D_op_Implicit()
 		{
 			UnityEngine.Object UnityEngine_ObjectArg0 = null;
-			bool __result18 = (bool)UnityEngine_ObjectArg0;
+			bool result = (bool)UnityEngine_ObjectArg0;
 			var __func19 = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
 			__func19.Invoke(null, UnityEngine_ObjectArg0);
 			__func19.Invoke(null);
@@ -229,7 +229,7 @@ namespace Unity.VisualScripting.Generated.Aot
 		{
 			UnityEngine.Object UnityEngine_ObjectArg0 = null;
 			UnityEngine.Object UnityEngine_ObjectArg1 = null;
-			bool __result18 = UnityEngine_ObjectArg0 == UnityEngine_ObjectArg1;
+			bool result = UnityEngine_ObjectArg0 == UnityEngine_ObjectArg1;
 			var __func19 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
 			__func19.Invoke(null, UnityEngine_ObjectArg0, UnityEngine_ObjectArg1);
 			__func19.Invoke(null);
@@ -240,7 +240,7 @@ namespace Unity.VisualScripting.Generated.Aot
 		{
 			UnityEngine.Object UnityEngine_ObjectArg0 = null;
 			UnityEngine.Object UnityEngine_ObjectArg1 = null;
-			bool __result18 = UnityEngine_ObjectArg0 != UnityEngine_ObjectArg1;
+			bool result = UnityEngine_ObjectArg0 != UnityEngine_ObjectArg1;
 			var __func19 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
 			__func19.Invoke(null, UnityEngine_ObjectArg0, UnityEngine_ObjectArg1);
 			__func19.Invoke(null);
@@ -253,7 +253,7 @@ namespace Unity.VisualScripting.Generated.Aot
 		public static void UnityEngine_SliderJoint2D_op_Implicit()
 		{
 			UnityEngine.Object UnityEngine_ObjectArg0 = null;
-			bool __result18 = (bool)UnityEngine_ObjectArg0;
+			bool result = (bool)UnityEngine_ObjectArg0;
 			var __func19 = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
 			__func19.Invoke(null, UnityEngine_ObjectArg0);
 			__func19.Invoke(null);
@@ -264,7 +264,7 @@ namespace Unity.VisualScripting.Generated.Aot
 		{
 			UnityEngine.Object UnityEngine_ObjectArg0 = null;
 			UnityEngine.Object UnityEngine_ObjectArg1 = null;
-			bool __result18 = UnityEngine_ObjectArg0 == UnityEngine_ObjectArg1;
+			bool result = UnityEngine_ObjectArg0 == UnityEngine_ObjectArg1;
 			var __func19 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
 			__func19.Invoke(null, UnityEngine_ObjectArg0, UnityEngine_ObjectArg1);
 			__func19.Invoke(null);
@@ -275,7 +275,7 @@ namespace Unity.VisualScripting.Generated.Aot
 		{
 			UnityEngine.Object UnityEngine_ObjectArg0 = null;
 			UnityEngine.Object UnityEngine_ObjectArg1 = null;
-			bool __result18 = UnityEngine_ObjectArg0 != UnityEngine_ObjectArg1;
+			bool result = UnityEngine_ObjectArg0 != UnityEngine_ObjectArg1;
 			var __func19 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
 			__func19.Invoke(null, UnityEngine_ObjectArg0, UnityEngine_ObjectArg1);
 			__func19.Invoke(null);
@@ -289,7 +289,7 @@ namespace Unity.VisualScripting.Generated.Aot
 		public static void UnityEngine_TargetJoint2D_op_Implicit()
 		{
 			UnityEngine.Object UnityEngine_ObjectArg0 = null;
-			bool __result18 = (bool)UnityEngine_ObjectArg0;
+			bool result = (bool)UnityEngine_ObjectArg0;
 			var __func19 = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
 			__func19.Invoke(null, UnityEngine_ObjectArg0);
 			__func19.Invoke(null);
@@ -300,7 +300,7 @@ namespace Unity.VisualScripting.Generated.Aot
 		{
 			UnityEngine.Object UnityEngine_ObjectArg0 = null;
 			UnityEngine.Object UnityEngine_ObjectArg1 = null;
-			bool __result18 = UnityEngine_ObjectArg0 == UnityEngine_ObjectArg1;
+			bool result = UnityEngine_ObjectArg0 == UnityEngine_ObjectArg1;
 			var __func19 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
 			__func19.Invoke(null, UnityEngine_ObjectArg0, UnityEngine_ObjectArg1);
 			__func19.Invoke(null);
@@ -311,7 +311,7 @@ namespace Unity.VisualScripting.Generated.Aot
 		{
 			UnityEngine.Object UnityEngine_ObjectArg0 = null;
 			UnityEngine.Object UnityEngine_ObjectArg1 = null;
-			bool __result18 = UnityEngine_ObjectArg0 != UnityEngine_ObjectArg1;
+			bool result = UnityEngine_ObjectArg0 != UnityEngine_ObjectArg1;
 			var __func19 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
 			__func19.Invoke(null, UnityEngine_ObjectArg0, UnityEngine_ObjectArg1);
 			__func19.Invoke(null);
@@ -325,7 +325,7 @@ namespace Unity.VisualScripting.Generated.Aot
 		public static void UnityEngine_FixedJoint2D_op_Implicit()
 		{
 			UnityEngine.Object UnityEngine_ObjectArg0 = null;
-			bool __result18 = (bool)UnityEngine_ObjectArg0;
+			bool result = (bool)UnityEngine_ObjectArg0;
 			var __func19 = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
 			__func19.Invoke(null, UnityEngine_ObjectArg0);
 			__func19.Invoke(null);
@@ -336,7 +336,7 @@ namespace Unity.VisualScripting.Generated.Aot
 		{
 			UnityEngine.Object UnityEngine_ObjectArg0 = null;
 			UnityEngine.Object UnityEngine_ObjectArg1 = null;
-			bool __result18 = UnityEngine_ObjectArg0 == UnityEngine_ObjectArg1;
+			bool result = UnityEngine_ObjectArg0 == UnityEngine_ObjectArg1;
 			var __func19 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
 			__func19.Invoke(null, UnityEngine_ObjectArg0, UnityEngine_ObjectArg1);
 			__func19.Invoke(null);
@@ -347,7 +347,7 @@ namespace Unity.VisualScripting.Generated.Aot
 		{
 			UnityEngine.Object UnityEngine_ObjectArg0 = null;
 			UnityEngine.Object UnityEngine_ObjectArg1 = null;
-			bool __result18 = UnityEngine_ObjectArg0 != UnityEngine_ObjectArg1;
+			bool result = UnityEngine_ObjectArg0 != UnityEngine_ObjectArg1;
 			var __func19 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
 			__func19.Invoke(null, UnityEngine_ObjectArg0, UnityEngine_ObjectArg1);
 			__func19.Invoke(null);
@@ -360,7 +360,7 @@ namespace Unity.VisualScripting.Generated.Aot
 		public static void UnityEngine_WheelJoint2D_op_Implicit()
 		{
 			UnityEngine.Object UnityEngine_ObjectArg0 = null;
-			bool __result18 = (bool)UnityEngine_ObjectArg0;
+			bool result = (bool)UnityEngine_ObjectArg0;
 			var __func19 = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
 			__func19.Invoke(null, UnityEngine_ObjectArg0);
 			__func19.Invoke(null);
@@ -371,7 +371,7 @@ namespace Unity.VisualScripting.Generated.Aot
 		{
 			UnityEngine.Object UnityEngine_ObjectArg0 = null;
 			UnityEngine.Object UnityEngine_ObjectArg1 = null;
-			bool __result18 = UnityEngine_ObjectArg0 == UnityEngine_ObjectArg1;
+			bool result = UnityEngine_ObjectArg0 == UnityEngine_ObjectArg1;
 			var __func19 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
 			__func19.Invoke(null, UnityEngine_ObjectArg0, UnityEngine_ObjectArg1);
 			__func19.Invoke(null);
@@ -382,7 +382,7 @@ namespace Unity.VisualScripting.Generated.Aot
 		{
 			UnityEngine.Object UnityEngine_ObjectArg0 = null;
 			UnityEngine.Object UnityEngine_ObjectArg1 = null;
-			bool __result18 = UnityEngine_ObjectArg0 != UnityEngine_ObjectArg1;
+			bool result = UnityEngine_ObjectArg0 != UnityEngine_ObjectArg1;
 			var __func19 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
 			__func19.Invoke(null, UnityEngine_ObjectArg0, UnityEngine_ObjectArg1);
 			__func19.Invoke(null);
@@ -396,7 +396,7 @@ namespace Unity.VisualScripting.Generated.Aot
 		public static void UnityEngine_Effector2D_op_Implicit()
 		{
 			UnityEngine.Object UnityEngine_ObjectArg0 = null;
-			bool __result18 = (bool)UnityEngine_ObjectArg0;
+			bool result = (bool)UnityEngine_ObjectArg0;
 			var __func19 = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
 			__func19.Invoke(null, UnityEngine_ObjectArg0);
 			__func19.Invoke(null);
@@ -407,7 +407,7 @@ namespace Unity.VisualScripting.Generated.Aot
 		{
 			UnityEngine.Object UnityEngine_ObjectArg0 = null;
 			UnityEngine.Object UnityEngine_ObjectArg1 = null;
-			bool __result18 = UnityEngine_ObjectArg0 == UnityEngine_ObjectArg1;
+			bool result = UnityEngine_ObjectArg0 == UnityEngine_ObjectArg1;
 			var __func19 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
 			__func19.Invoke(null, UnityEngine_ObjectArg0, UnityEngine_ObjectArg1);
 			__func19.Invoke(null);
@@ -418,7 +418,7 @@ namespace Unity.VisualScripting.Generated.Aot
 		{
 			UnityEngine.Object UnityEngine_ObjectArg0 = null;
 			UnityEngine.Object UnityEngine_ObjectArg1 = null;
-			bool __result18 = UnityEngine_ObjectArg0 != UnityEngine_ObjectArg1;
+			bool result = UnityEngine_ObjectArg0 != UnityEngine_ObjectArg1;
 			var __func19 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
 			__func19.Invoke(null, UnityEngine_ObjectArg0, UnityEngine_ObjectArg1);
 			__func19.Invoke(null);
@@ -431,7 +431,7 @@ namespace Unity.VisualScripting.Generated.Aot
 		public static void UnityEngine_AreaEffector2D_op_Implicit()
 		{
 			UnityEngine.Object UnityEngine_ObjectArg0 = null;
-			bool __result18 = (bool)UnityEngine_ObjectArg0;
+			bool result = (bool)UnityEngine_ObjectArg0;
 			var __func19 = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
 			__func19.Invoke(null, UnityEngine_ObjectArg0);
 			__func19.Invoke(null);
@@ -442,7 +442,7 @@ namespace Unity.VisualScripting.Generated.Aot
 		{
 			UnityEngine.Object UnityEngine_ObjectArg0 = null;
 			UnityEngine.Object UnityEngine_ObjectArg1 = null;
-			bool __result18 = UnityEngine_ObjectArg0 == UnityEngine_ObjectArg1;
+			bool result = UnityEngine_ObjectArg0 == UnityEngine_ObjectArg1;
 			var __func19 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
 			__func19.Invoke(null, UnityEngine_ObjectArg0, UnityEngine_ObjectArg1);
 			__func19.Invoke(null);
@@ -453,7 +453,7 @@ namespace Unity.VisualScripting.Generated.Aot
 		{
 			UnityEngine.Object UnityEngine_ObjectArg0 = null;
 			UnityEngine.Object UnityEngine_ObjectArg1 = null;
-			bool __result18 = UnityEngine_ObjectArg0 != UnityEngine_ObjectArg1;
+			bool result = UnityEngine_ObjectArg0 != UnityEngine_ObjectArg1;
 			var __func19 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
 			__func19.Invoke(null, UnityEngine_ObjectArg0, UnityEngine_ObjectArg1);
 			__func19.Invoke(null);
@@ -466,7 +466,7 @@ namespace Unity.VisualScripting.Generated.Aot
 		public static void UnityEngine_BuoyancyEffector2D_op_Implicit()
 		{
 			UnityEngine.Object UnityEngine_ObjectArg0 = null;
-			bool __result18 = (bool)UnityEngine_ObjectArg0;
+			bool result = (bool)UnityEngine_ObjectArg0;
 			var __func19 = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
 			__func19.Invoke(null, UnityEngine_ObjectArg0);
 			__func19.Invoke(null);
@@ -477,7 +477,7 @@ namespace Unity.VisualScripting.Generated.Aot
 		{
 			UnityEngine.Object UnityEngine_ObjectArg0 = null;
 			UnityEngine.Object UnityEngine_ObjectArg1 = null;
-			bool __result18 = UnityEngine_ObjectArg0 == UnityEngine_ObjectArg1;
+			bool result = UnityEngine_ObjectArg0 == UnityEngine_ObjectArg1;
 			var __func19 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
 			__func19.Invoke(null, UnityEngine_ObjectArg0, UnityEngine_ObjectArg1);
 			__func19.Invoke(null);
@@ -488,7 +488,7 @@ namespace Unity.VisualScripting.Generated.Aot
 		{
 			UnityEngine.Object UnityEngine_ObjectArg0 = null;
 			UnityEngine.Object UnityEngine_ObjectArg1 = null;
-			bool __result18 = UnityEngine_ObjectArg0 != UnityEngine_ObjectArg1;
+			bool result = UnityEngine_ObjectArg0 != UnityEngine_ObjectArg1;
 			var __func19 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
 			__func19.Invoke(null, UnityEngine_ObjectArg0, UnityEngine_ObjectArg1);
 			__func19.Invoke(null);
@@ -501,7 +501,7 @@ namespace Unity.VisualScripting.Generated.Aot
 		public static void UnityEngine_PointEffector2D_op_Implicit()
 		{
 			UnityEngine.Object UnityEngine_ObjectArg0 = null;
-			bool __result18 = (bool)UnityEngine_ObjectArg0;
+			bool result = (bool)UnityEngine_ObjectArg0;
 			var __func19 = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
 			__func19.Invoke(null, UnityEngine_ObjectArg0);
 			__func19.Invoke(null);
@@ -512,7 +512,7 @@ namespace Unity.VisualScripting.Generated.Aot
 		{
 			UnityEngine.Object UnityEngine_ObjectArg0 = null;
 			UnityEngine.Object UnityEngine_ObjectArg1 = null;
-			bool __result18 = UnityEngine_ObjectArg0 == UnityEngine_ObjectArg1;
+			bool result = UnityEngine_ObjectArg0 == UnityEngine_ObjectArg1;
 			var __func19 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
 			__func19.Invoke(null, UnityEngine_ObjectArg0, UnityEngine_ObjectArg1);
 			__func19.Invoke(null);
@@ -523,7 +523,7 @@ namespace Unity.VisualScripting.Generated.Aot
 		{
 			UnityEngine.Object UnityEngine_ObjectArg0 = null;
 			UnityEngine.Object UnityEngine_ObjectArg1 = null;
-			bool __result18 = UnityEngine_ObjectArg0 != UnityEngine_ObjectArg1;
+			bool result = UnityEngine_ObjectArg0 != UnityEngine_ObjectArg1;
 			var __func19 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
 			__func19.Invoke(null, UnityEngine_ObjectArg0, UnityEngine_ObjectArg1);
 			__func19.Invoke(null);
@@ -536,7 +536,7 @@ namespace Unity.VisualScripting.Generated.Aot
 		public static void UnityEngine_PlatformEffector2D_op_Implicit()
 		{
 			UnityEngine.Object UnityEngine_ObjectArg0 = null;
-			bool __result18 = (bool)UnityEngine_ObjectArg0;
+			bool result = (bool)UnityEngine_ObjectArg0;
 			var __func19 = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
 			__func19.Invoke(null, UnityEngine_ObjectArg0);
 			__func19.Invoke(null);
@@ -547,7 +547,7 @@ namespace Unity.VisualScripting.Generated.Aot
 		{
 			UnityEngine.Object UnityEngine_ObjectArg0 = null;
 			UnityEngine.Object UnityEngine_ObjectArg1 = null;
-			bool __result18 = UnityEngine_ObjectArg0 == UnityEngine_ObjectArg1;
+			bool result = UnityEngine_ObjectArg0 == UnityEngine_ObjectArg1;
 			var __func19 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
 			__func19.Invoke(null, UnityEngine_ObjectArg0, UnityEngine_ObjectArg1);
 			__func19.Invoke(null);
@@ -558,7 +558,7 @@ namespace Unity.VisualScripting.Generated.Aot
 		{
 			UnityEngine.Object UnityEngine_ObjectArg0 = null;
 			UnityEngine.Object UnityEngine_ObjectArg1 = null;
-			bool __result18 = UnityEngine_ObjectArg0 != UnityEngine_ObjectArg1;
+			bool result = UnityEngine_ObjectArg0 != UnityEngine_ObjectArg1;
 			var __func19 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
 			__func19.Invoke(null, UnityEngine_ObjectArg0, UnityEngine_ObjectArg1);
 			__func19.Invoke(null);
@@ -571,7 +571,7 @@ namespace Unity.VisualScripting.Generated.Aot
 		public static void UnityEngine_SurfaceEffector2D_op_Implicit()
 		{
 			UnityEngine.Object UnityEngine_ObjectArg0 = null;
-			bool __result18 = (bool)UnityEngine_ObjectArg0;
+			bool result = (bool)UnityEngine_ObjectArg0;
 			var __func19 = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
 			__func19.Invoke(null, UnityEngine_ObjectArg0);
 			__func19.Invoke(null);
@@ -582,7 +582,7 @@ namespace Unity.VisualScripting.Generated.Aot
 		{
 			UnityEngine.Object UnityEngine_ObjectArg0 = null;
 			UnityEngine.Object UnityEngine_ObjectArg1 = null;
-			bool __result18 = UnityEngine_ObjectArg0 == UnityEngine_ObjectArg1;
+			bool result = UnityEngine_ObjectArg0 == UnityEngine_ObjectArg1;
 			var __func19 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
 			__func19.Invoke(null, UnityEngine_ObjectArg0, UnityEngine_ObjectArg1);
 			__func19.Invoke(null);
@@ -593,7 +593,7 @@ namespace Unity.VisualScripting.Generated.Aot
 		{
 			UnityEngine.Object UnityEngine_ObjectArg0 = null;
 			UnityEngine.Object UnityEngine_ObjectArg1 = null;
-			bool __result18 = UnityEngine_ObjectArg0 != UnityEngine_ObjectArg1;
+			bool result = UnityEngine_ObjectArg0 != UnityEngine_ObjectArg1;
 			var __func19 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
 			__func19.Invoke(null, UnityEngine_ObjectArg0, UnityEngine_ObjectArg1);
 			__func19.Invoke(null);
@@ -607,7 +607,7 @@ namespace Unity.VisualScripting.Generated.Aot
 		public static void UnityEngine_PhysicsUpdateBehaviour2D_op_Implicit()
 		{
 			UnityEngine.Object UnityEngine_ObjectArg0 = null;
-			bool __result18 = (bool)UnityEngine_ObjectArg0;
+			bool result = (bool)UnityEngine_ObjectArg0;
 			var __func19 = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
 			__func19.Invoke(null, UnityEngine_ObjectArg0);
 			__func19.Invoke(null);
@@ -618,7 +618,7 @@ namespace Unity.VisualScripting.Generated.Aot
 		{
 			UnityEngine.Object UnityEngine_ObjectArg0 = null;
 			UnityEngine.Object UnityEngine_ObjectArg1 = null;
-			bool __result18 = UnityEngine_ObjectArg0 == UnityEngine_ObjectArg1;
+			bool result = UnityEngine_ObjectArg0 == UnityEngine_ObjectArg1;
 			var __func19 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
 			__func19.Invoke(null, UnityEngine_ObjectArg0, UnityEngine_ObjectArg1);
 			__func19.Invoke(null);
@@ -629,7 +629,7 @@ namespace Unity.VisualScripting.Generated.Aot
 		{
 			UnityEngine.Object UnityEngine_ObjectArg0 = null;
 			UnityEngine.Object UnityEngine_ObjectArg1 = null;
-			bool __result18 = UnityEngine_ObjectArg0 != UnityEngine_ObjectArg1;
+			bool result = UnityEngine_ObjectArg0 != UnityEngine_ObjectArg1;
 			var __func19 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
 			__func19.Invoke(null, UnityEngine_ObjectArg0, UnityEngine_ObjectArg1);
 			__func19.Invoke(null);
@@ -642,7 +642,7 @@ namespace Unity.VisualScripting.Generated.Aot
 		public static void UnityEngine_ConstantForce2D_op_Implicit()
 		{
 			UnityEngine.Object UnityEngine_ObjectArg0 = null;
-			bool __result18 = (bool)UnityEngine_ObjectArg0;
+			bool result = (bool)UnityEngine_ObjectArg0;
 			var __func19 = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
 			__func19.Invoke(null, UnityEngine_ObjectArg0);
 			__func19.Invoke(null);
@@ -653,7 +653,7 @@ namespace Unity.VisualScripting.Generated.Aot
 		{
 			UnityEngine.Object UnityEngine_ObjectArg0 = null;
 			UnityEngine.Object UnityEngine_ObjectArg1 = null;
-			bool __result18 = UnityEngine_ObjectArg0 == UnityEngine_ObjectArg1;
+			bool result = UnityEngine_ObjectArg0 == UnityEngine_ObjectArg1;
 			var __func19 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
 			__func19.Invoke(null, UnityEngine_ObjectArg0, UnityEngine_ObjectArg1);
 			__func19.Invoke(null);
@@ -664,7 +664,7 @@ namespace Unity.VisualScripting.Generated.Aot
 		{
 			UnityEngine.Object UnityEngine_ObjectArg0 = null;
 			UnityEngine.Object UnityEngine_ObjectArg1 = null;
-			bool __result18 = UnityEngine_ObjectArg0 != UnityEngine_ObjectArg1;
+			bool result = UnityEngine_ObjectArg0 != UnityEngine_ObjectArg1;
 			var __func19 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
 			__func19.Invoke(null, UnityEngine_ObjectArg0, UnityEngine_ObjectArg1);
 			__func19.Invoke(null);
@@ -678,7 +678,7 @@ namespace Unity.VisualScripting.Generated.Aot
 		public static void UnityEngine_PhysicsMaterial2D_op_Implicit()
 		{
 			UnityEngine.Object UnityEngine_ObjectArg0 = null;
-			bool __result18 = (bool)UnityEngine_ObjectArg0;
+			bool result = (bool)UnityEngine_ObjectArg0;
 			var __func19 = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
 			__func19.Invoke(null, UnityEngine_ObjectArg0);
 			__func19.Invoke(null);
@@ -689,7 +689,7 @@ namespace Unity.VisualScripting.Generated.Aot
 		{
 			UnityEngine.Object UnityEngine_ObjectArg0 = null;
 			UnityEngine.Object UnityEngine_ObjectArg1 = null;
-			bool __result18 = UnityEngine_ObjectArg0 == UnityEngine_ObjectArg1;
+			bool result = UnityEngine_ObjectArg0 == UnityEngine_ObjectArg1;
 			var __func19 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
 			__func19.Invoke(null, UnityEngine_ObjectArg0, UnityEngine_ObjectArg1);
 			__func19.Invoke(null);
@@ -700,7 +700,7 @@ namespace Unity.VisualScripting.Generated.Aot
 		{
 			UnityEngine.Object UnityEngine_ObjectArg0 = null;
 			UnityEngine.Object UnityEngine_ObjectArg1 = null;
-			bool __result18 = UnityEngine_ObjectArg0 != UnityEngine_ObjectArg1;
+			bool result = UnityEngine_ObjectArg0 != UnityEngine_ObjectArg1;
 			var __func19 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
 			__func19.Invoke(null, UnityEngine_ObjectArg0, UnityEngine_ObjectArg1);
 			__func19.Invoke(null);
@@ -714,7 +714,7 @@ namespace Unity.VisualScripting.Generated.Aot
 		public static void UnityEngine_SpriteMask_op_Implicit()
 		{
 			UnityEngine.Object UnityEngine_ObjectArg0 = null;
-			bool __result18 = (bool)UnityEngine_ObjectArg0;
+			bool result = (bool)UnityEngine_ObjectArg0;
 			var __func19 = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
 			__func19.Invoke(null, UnityEngine_ObjectArg0);
 			__func19.Invoke(null);
