@@ -29,13 +29,13 @@ namespace Unity.VisualScripting.Generated.Aot
 			// then the Boolean result in the last slot. Ahead-of-time compilation only produces
 			// generic instantiations that appear in compiled code, so changing any type argument
 			// here yields a different instantiation from the one visual scripts request.
-			var aLocal0 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
+			var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
 			// The operands are passed with the static types of the generic parameters, so the
 			// typed form of Invoke is referenced for this instantiation.
-			aLocal0.Invoke(null, aArg0, aArg1);
+			invoker.Invoke(null, aArg0, aArg1);
 			// This repeats the invocation with only a target argument, so that call shape of the
 			// invoker also appears in compiled code for the same instantiation.
-			aLocal0.Invoke(null);
+			invoker.Invoke(null);
 		}
 
 		[UnityEngine.Scripting.Preserve]
@@ -49,9 +49,9 @@ namespace Unity.VisualScripting.Generated.Aot
 		
 			// This is the same instantiation as the equality stub above. Each stub still names it
 			// so that stub stands on its own if another is removed.
-			var aLocal0 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
-			aLocal0.Invoke(null, aArg0, aArg1);
-			aLocal0.Invoke(null);
+			var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
+			invoker.Invoke(null, aArg0, aArg1);
+			invoker.Invoke(null);
 		}
 
 		/// <summary>
@@ -70,9 +70,9 @@ namespace Unity.VisualScripting.Generated.Aot
 		
 			// This invoker takes two type arguments, one operand and the Boolean result, to match
 			// the one-argument conversion rather than the two-argument comparisons.
-			var aLocal0 = new StaticFunctionInvoker<UnityEngine.Object, System.Boolean>(null);
-			aLocal0.Invoke(null, aArg0);
-			aLocal0.Invoke(null);
+			var invoker = new StaticFunctionInvoker<UnityEngine.Object, System.Boolean>(null);
+			invoker.Invoke(null, aArg0);
+			invoker.Invoke(null);
 		}
 
 		[UnityEngine.Scripting.Preserve]
@@ -83,9 +83,9 @@ namespace Unity.VisualScripting.Generated.Aot
 			// Terrain inherits this operator as well, so the operands stay UnityEngine.Object.
 			var aResult = aArg0 == aArg1;
 		
-			var aLocal0 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
-			aLocal0.Invoke(null, aArg0, aArg1);
-			aLocal0.Invoke(null);
+			var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
+			invoker.Invoke(null, aArg0, aArg1);
+			invoker.Invoke(null);
 		}
 
 		[UnityEngine.Scripting.Preserve]
@@ -95,9 +95,9 @@ namespace Unity.VisualScripting.Generated.Aot
 			UnityEngine.Object aArg1 = null;
 			var aResult = aArg0 != aArg1;
 		
-			var aLocal0 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
-			aLocal0.Invoke(null, aArg0, aArg1);
-			aLocal0.Invoke(null);
+			var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
+			invoker.Invoke(null, aArg0, aArg1);
+			invoker.Invoke(null);
 		}
 
 		[UnityEngine.Scripting.Preserve]
@@ -108,9 +108,9 @@ namespace Unity.VisualScripting.Generated.Aot
 			// UnityEngine.Object.
 			var aResult = (System.Boolean)aArg0;
 		
-			var aLocal0 = new StaticFunctionInvoker<UnityEngine.Object, System.Boolean>(null);
-			aLocal0.Invoke(null, aArg0);
-			aLocal0.Invoke(null);
+			var invoker = new StaticFunctionInvoker<UnityEngine.Object, System.Boolean>(null);
+			invoker.Invoke(null, aArg0);
+			invoker.Invoke(null);
 		}
 
 		[UnityEngine.Scripting.Preserve]
@@ -120,9 +120,9 @@ namespace Unity.VisualScripting.Generated.Aot
 			UnityEngine.Object aArg1 = null;
 			var aResult = aArg0 == aArg1;
 		
-			var aLocal0 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
-			aLocal0.Invoke(null, aArg0, aArg1);
-			aLocal0.Invoke(null);
+			var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
+			invoker.Invoke(null, aArg0, aArg1);
+			invoker.Invoke(null);
 		}
 
 		[UnityEngine.Scripting.Preserve]
@@ -132,9 +132,9 @@ namespace Unity.VisualScripting.Generated.Aot
 			UnityEngine.Object aArg1 = null;
 			var aResult = aArg0 != aArg1;
 		
-			var aLocal0 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
-			aLocal0.Invoke(null, aArg0, aArg1);
-			aLocal0.Invoke(null);
+			var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
+			invoker.Invoke(null, aArg0, aArg1);
+			invoker.Invoke(null);
 		}
 
 		[UnityEngine.Scripting.Preserve]
@@ -145,9 +145,9 @@ namespace Unity.VisualScripting.Generated.Aot
 			// so the cast is written against that type.
 			var aResult = (System.Boolean)aArg0;
 		
-			var aLocal0 = new StaticFunctionInvoker<UnityEngine.Object, System.Boolean>(null);
-			aLocal0.Invoke(null, aArg0);
-			aLocal0.Invoke(null);
+			var invoker = new StaticFunctionInvoker<UnityEngine.Object, System.Boolean>(null);
+			invoker.Invoke(null, aArg0);
+			invoker.Invoke(null);
 		}
 
 		[UnityEngine.Scripting.Preserve]
@@ -157,9 +157,9 @@ namespace Unity.VisualScripting.Generated.Aot
 			UnityEngine.Object aArg1 = null;
 			var aResult = aArg0 == aArg1;
 		
-			var aLocal0 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
-			aLocal0.Invoke(null, aArg0, aArg1);
-			aLocal0.Invoke(null);
+			var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
+			invoker.Invoke(null, aArg0, aArg1);
+			invoker.Invoke(null);
 		}
 
 		[UnityEngine.Scripting.Preserve]
@@ -169,9 +169,9 @@ namespace Unity.VisualScripting.Generated.Aot
 			UnityEngine.Object aArg1 = null;
 			var aResult = aArg0 != aArg1;
 		
-			var aLocal0 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
-			aLocal0.Invoke(null, aArg0, aArg1);
-			aLocal0.Invoke(null);
+			var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
+			invoker.Invoke(null, aArg0, aArg1);
+			invoker.Invoke(null);
 		}
 
 		[UnityEngine.Scripting.Preserve]
@@ -182,9 +182,9 @@ namespace Unity.VisualScripting.Generated.Aot
 			UnityEngine.Object aArg0 = null;
 			var aResult = (System.Boolean)aArg0;
 		
-			var aLocal0 = new StaticFunctionInvoker<UnityEngine.Object, System.Boolean>(null);
-			aLocal0.Invoke(null, aArg0);
-			aLocal0.Invoke(null);
+			var invoker = new StaticFunctionInvoker<UnityEngine.Object, System.Boolean>(null);
+			invoker.Invoke(null, aArg0);
+			invoker.Invoke(null);
 		}
 
 		[UnityEngine.Scripting.Preserve]
@@ -194,9 +194,9 @@ namespace Unity.VisualScripting.Generated.Aot
 			UnityEngine.Object aArg1 = null;
 			var aResult = aArg0 == aArg1;
 		
-			var aLocal0 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
-			aLocal0.Invoke(null, aArg0, aArg1);
-			aLocal0.Invoke(null);
+			var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
+			invoker.Invoke(null, aArg0, aArg1);
+			invoker.Invoke(null);
 		}
 
 		[UnityEngine.Scripting.Preserve]
@@ -206,9 +206,9 @@ namespace Unity.VisualScripting.Generated.Aot
 			UnityEngine.Object aArg1 = null;
 			var aResult = aArg0 != aArg1;
 		
-			var aLocal0 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
-			aLocal0.Invoke(null, aArg0, aArg1);
-			aLocal0.Invoke(null);
+			var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
+			invoker.Invoke(null, aArg0, aArg1);
+			invoker.Invoke(null);
 		}
 
 		[UnityEngine.Scripting.Preserve]
@@ -217,9 +217,9 @@ namespace Unity.VisualScripting.Generated.Aot
 			UnityEngine.Object aArg0 = null;
 			var aResult = (System.Boolean)aArg0;
 		
-			var aLocal0 = new StaticFunctionInvoker<UnityEngine.Object, System.Boolean>(null);
-			aLocal0.Invoke(null, aArg0);
-			aLocal0.Invoke(null);
+			var invoker = new StaticFunctionInvoker<UnityEngine.Object, System.Boolean>(null);
+			invoker.Invoke(null, aArg0);
+			invoker.Invoke(null);
 		}
 
 		[UnityEngine.Scripting.Preserve]
@@ -229,9 +229,9 @@ namespace Unity.VisualScripting.Generated.Aot
 			UnityEngine.Object aArg1 = null;
 			var aResult = aArg0 == aArg1;
 		
-			var aLocal0 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
-			aLocal0.Invoke(null, aArg0, aArg1);
-			aLocal0.Invoke(null);
+			var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
+			invoker.Invoke(null, aArg0, aArg1);
+			invoker.Invoke(null);
 		}
 
 		[UnityEngine.Scripting.Preserve]
@@ -241,9 +241,9 @@ namespace Unity.VisualScripting.Generated.Aot
 			UnityEngine.Object aArg1 = null;
 			var aResult = aArg0 != aArg1;
 		
-			var aLocal0 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
-			aLocal0.Invoke(null, aArg0, aArg1);
-			aLocal0.Invoke(null);
+			var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
+			invoker.Invoke(null, aArg0, aArg1);
+			invoker.Invoke(null);
 		}
 
 		[UnityEngine.Scripting.Preserve]
@@ -254,9 +254,9 @@ namespace Unity.VisualScripting.Generated.Aot
 			// no TextMesh-specific operand.
 			var aResult = (System.Boolean)aArg0;
 		
-			var aLocal0 = new StaticFunctionInvoker<UnityEngine.Object, System.Boolean>(null);
-			aLocal0.Invoke(null, aArg0);
-			aLocal0.Invoke(null);
+			var invoker = new StaticFunctionInvoker<UnityEngine.Object, System.Boolean>(null);
+			invoker.Invoke(null, aArg0);
+			invoker.Invoke(null);
 		}
 
 		[UnityEngine.Scripting.Preserve]
@@ -266,9 +266,9 @@ namespace Unity.VisualScripting.Generated.Aot
 			UnityEngine.Object aArg1 = null;
 			var aResult = aArg0 == aArg1;
 		
-			var aLocal0 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
-			aLocal0.Invoke(null, aArg0, aArg1);
-			aLocal0.Invoke(null);
+			var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
+			invoker.Invoke(null, aArg0, aArg1);
+			invoker.Invoke(null);
 		}
 
 		[UnityEngine.Scripting.Preserve]
@@ -278,9 +278,9 @@ namespace Unity.VisualScripting.Generated.Aot
 			UnityEngine.Object aArg1 = null;
 			var aResult = aArg0 != aArg1;
 		
-			var aLocal0 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
-			aLocal0.Invoke(null, aArg0, aArg1);
-			aLocal0.Invoke(null);
+			var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
+			invoker.Invoke(null, aArg0, aArg1);
+			invoker.Invoke(null);
 		}
 
 		[UnityEngine.Scripting.Preserve]
@@ -290,9 +290,9 @@ namespace Unity.VisualScripting.Generated.Aot
 			// Font's conversion to bool is also bound through UnityEngine.Object here.
 			var aResult = (System.Boolean)aArg0;
 		
-			var aLocal0 = new StaticFunctionInvoker<UnityEngine.Object, System.Boolean>(null);
-			aLocal0.Invoke(null, aArg0);
-			aLocal0.Invoke(null);
+			var invoker = new StaticFunctionInvoker<UnityEngine.Object, System.Boolean>(null);
+			invoker.Invoke(null, aArg0);
+			invoker.Invoke(null);
 		}
 
 		[UnityEngine.Scripting.Preserve]
@@ -302,9 +302,9 @@ namespace Unity.VisualScripting.Generated.Aot
 			UnityEngine.Object aArg1 = null;
 			var aResult = aArg0 == aArg1;
 		
-			var aLocal0 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
-			aLocal0.Invoke(null, aArg0, aArg1);
-			aLocal0.Invoke(null);
+			var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
+			invoker.Invoke(null, aArg0, aArg1);
+			invoker.Invoke(null);
 		}
 
 		[UnityEngine.Scripting.Preserve]
@@ -314,9 +314,9 @@ namespace Unity.VisualScripting.Generated.Aot
 			UnityEngine.Object aArg1 = null;
 			var aResult = aArg0 != aArg1;
 		
-			var aLocal0 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
-			aLocal0.Invoke(null, aArg0, aArg1);
-			aLocal0.Invoke(null);
+			var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
+			invoker.Invoke(null, aArg0, aArg1);
+			invoker.Invoke(null);
 		}
 
 		[UnityEngine.Scripting.Preserve]
@@ -327,9 +327,9 @@ namespace Unity.VisualScripting.Generated.Aot
 			// operand type.
 			var aResult = (System.Boolean)aArg0;
 		
-			var aLocal0 = new StaticFunctionInvoker<UnityEngine.Object, System.Boolean>(null);
-			aLocal0.Invoke(null, aArg0);
-			aLocal0.Invoke(null);
+			var invoker = new StaticFunctionInvoker<UnityEngine.Object, System.Boolean>(null);
+			invoker.Invoke(null, aArg0);
+			invoker.Invoke(null);
 		}
 
 		[UnityEngine.Scripting.Preserve]
@@ -339,9 +339,9 @@ namespace Unity.VisualScripting.Generated.Aot
 			UnityEngine.Object aArg1 = null;
 			var aResult = aArg0 == aArg1;
 		
-			var aLocal0 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
-			aLocal0.Invoke(null, aArg0, aArg1);
-			aLocal0.Invoke(null);
+			var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
+			invoker.Invoke(null, aArg0, aArg1);
+			invoker.Invoke(null);
 		}
 
 		[UnityEngine.Scripting.Preserve]
@@ -351,9 +351,9 @@ namespace Unity.VisualScripting.Generated.Aot
 			UnityEngine.Object aArg1 = null;
 			var aResult = aArg0 != aArg1;
 		
-			var aLocal0 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
-			aLocal0.Invoke(null, aArg0, aArg1);
-			aLocal0.Invoke(null);
+			var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
+			invoker.Invoke(null, aArg0, aArg1);
+			invoker.Invoke(null);
 		}
 
 		[UnityEngine.Scripting.Preserve]
@@ -364,9 +364,9 @@ namespace Unity.VisualScripting.Generated.Aot
 			// same UnityEngine.Object conversion.
 			var aResult = (System.Boolean)aArg0;
 		
-			var aLocal0 = new StaticFunctionInvoker<UnityEngine.Object, System.Boolean>(null);
-			aLocal0.Invoke(null, aArg0);
-			aLocal0.Invoke(null);
+			var invoker = new StaticFunctionInvoker<UnityEngine.Object, System.Boolean>(null);
+			invoker.Invoke(null, aArg0);
+			invoker.Invoke(null);
 		}
 
 		[UnityEngine.Scripting.Preserve]
@@ -376,9 +376,9 @@ namespace Unity.VisualScripting.Generated.Aot
 			UnityEngine.Object aArg1 = null;
 			var aResult = aArg0 == aArg1;
 		
-			var aLocal0 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
-			aLocal0.Invoke(null, aArg0, aArg1);
-			aLocal0.Invoke(null);
+			var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
+			invoker.Invoke(null, aArg0, aArg1);
+			invoker.Invoke(null);
 		}
 
 		[UnityEngine.Scripting.Preserve]
@@ -388,9 +388,9 @@ namespace Unity.VisualScripting.Generated.Aot
 			UnityEngine.Object aArg1 = null;
 			var aResult = aArg0 != aArg1;
 		
-			var aLocal0 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
-			aLocal0.Invoke(null, aArg0, aArg1);
-			aLocal0.Invoke(null);
+			var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
+			invoker.Invoke(null, aArg0, aArg1);
+			invoker.Invoke(null);
 		}
 
 		[UnityEngine.Scripting.Preserve]
@@ -399,9 +399,9 @@ namespace Unity.VisualScripting.Generated.Aot
 			UnityEngine.Object aArg0 = null;
 			var aResult = (System.Boolean)aArg0;
 		
-			var aLocal0 = new StaticFunctionInvoker<UnityEngine.Object, System.Boolean>(null);
-			aLocal0.Invoke(null, aArg0);
-			aLocal0.Invoke(null);
+			var invoker = new StaticFunctionInvoker<UnityEngine.Object, System.Boolean>(null);
+			invoker.Invoke(null, aArg0);
+			invoker.Invoke(null);
 		}
 
 		[UnityEngine.Scripting.Preserve]
@@ -411,9 +411,9 @@ namespace Unity.VisualScripting.Generated.Aot
 			UnityEngine.Object aArg1 = null;
 			var aResult = aArg0 == aArg1;
 		
-			var aLocal0 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
-			aLocal0.Invoke(null, aArg0, aArg1);
-			aLocal0.Invoke(null);
+			var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
+			invoker.Invoke(null, aArg0, aArg1);
+			invoker.Invoke(null);
 		}
 
 		[UnityEngine.Scripting.Preserve]
@@ -423,9 +423,9 @@ namespace Unity.VisualScripting.Generated.Aot
 			UnityEngine.Object aArg1 = null;
 			var aResult = aArg0 != aArg1;
 		
-			var aLocal0 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
-			aLocal0.Invoke(null, aArg0, aArg1);
-			aLocal0.Invoke(null);
+			var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
+			invoker.Invoke(null, aArg0, aArg1);
+			invoker.Invoke(null);
 		}
 
 		[UnityEngine.Scripting.Preserve]
@@ -436,9 +436,9 @@ namespace Unity.VisualScripting.Generated.Aot
 			// names.
 			var aResult = (System.Boolean)aArg0;
 		
-			var aLocal0 = new StaticFunctionInvoker<UnityEngine.Object, System.Boolean>(null);
-			aLocal0.Invoke(null, aArg0);
-			aLocal0.Invoke(null);
+			var invoker = new StaticFunctionInvoker<UnityEngine.Object, System.Boolean>(null);
+			invoker.Invoke(null, aArg0);
+			invoker.Invoke(null);
 		}
 
 		[UnityEngine.Scripting.Preserve]
@@ -448,9 +448,9 @@ namespace Unity.VisualScripting.Generated.Aot
 			UnityEngine.Object aArg1 = null;
 			var aResult = aArg0 == aArg1;
 		
-			var aLocal0 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
-			aLocal0.Invoke(null, aArg0, aArg1);
-			aLocal0.Invoke(null);
+			var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
+			invoker.Invoke(null, aArg0, aArg1);
+			invoker.Invoke(null);
 		}
 
 		[UnityEngine.Scripting.Preserve]
@@ -460,9 +460,9 @@ namespace Unity.VisualScripting.Generated.Aot
 			UnityEngine.Object aArg1 = null;
 			var aResult = aArg0 != aArg1;
 		
-			var aLocal0 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
-			aLocal0.Invoke(null, aArg0, aArg1);
-			aLocal0.Invoke(null);
+			var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
+			invoker.Invoke(null, aArg0, aArg1);
+			invoker.Invoke(null);
 		}
 
 		[UnityEngine.Scripting.Preserve]
@@ -471,9 +471,9 @@ namespace Unity.VisualScripting.Generated.Aot
 			UnityEngine.Object aArg0 = null;
 			var aResult = (System.Boolean)aArg0;
 		
-			var aLocal0 = new StaticFunctionInvoker<UnityEngine.Object, System.Boolean>(null);
-			aLocal0.Invoke(null, aArg0);
-			aLocal0.Invoke(null);
+			var invoker = new StaticFunctionInvoker<UnityEngine.Object, System.Boolean>(null);
+			invoker.Invoke(null, aArg0);
+			invoker.Invoke(null);
 		}
 
 		[UnityEngine.Scripting.Preserve]
@@ -483,9 +483,9 @@ namespace Unity.VisualScripting.Generated.Aot
 			UnityEngine.Object aArg1 = null;
 			var aResult = aArg0 == aArg1;
 		
-			var aLocal0 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
-			aLocal0.Invoke(null, aArg0, aArg1);
-			aLocal0.Invoke(null);
+			var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
+			invoker.Invoke(null, aArg0, aArg1);
+			invoker.Invoke(null);
 		}
 
 		[UnityEngine.Scripting.Preserve]
@@ -495,9 +495,9 @@ namespace Unity.VisualScripting.Generated.Aot
 			UnityEngine.Object aArg1 = null;
 			var aResult = aArg0 != aArg1;
 		
-			var aLocal0 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
-			aLocal0.Invoke(null, aArg0, aArg1);
-			aLocal0.Invoke(null);
+			var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
+			invoker.Invoke(null, aArg0, aArg1);
+			invoker.Invoke(null);
 		}
 
 		[UnityEngine.Scripting.Preserve]
@@ -506,9 +506,9 @@ namespace Unity.VisualScripting.Generated.Aot
 			UnityEngine.Object aArg0 = null;
 			var aResult = (System.Boolean)aArg0;
 		
-			var aLocal0 = new StaticFunctionInvoker<UnityEngine.Object, System.Boolean>(null);
-			aLocal0.Invoke(null, aArg0);
-			aLocal0.Invoke(null);
+			var invoker = new StaticFunctionInvoker<UnityEngine.Object, System.Boolean>(null);
+			invoker.Invoke(null, aArg0);
+			invoker.Invoke(null);
 		}
 
 		[UnityEngine.Scripting.Preserve]
@@ -518,9 +518,9 @@ namespace Unity.VisualScripting.Generated.Aot
 			UnityEngine.Object aArg1 = null;
 			var aResult = aArg0 == aArg1;
 		
-			var aLocal0 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
-			aLocal0.Invoke(null, aArg0, aArg1);
-			aLocal0.Invoke(null);
+			var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
+			invoker.Invoke(null, aArg0, aArg1);
+			invoker.Invoke(null);
 		}
 
 		[UnityEngine.Scripting.Preserve]
@@ -530,9 +530,9 @@ namespace Unity.VisualScripting.Generated.Aot
 			UnityEngine.Object aArg1 = null;
 			var aResult = aArg0 != aArg1;
 		
-			var aLocal0 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
-			aLocal0.Invoke(null, aArg0, aArg1);
-			aLocal0.Invoke(null);
+			var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
+			invoker.Invoke(null, aArg0, aArg1);
+			invoker.Invoke(null);
 		}
 
 		[UnityEngine.Scripting.Preserve]
@@ -543,9 +543,9 @@ namespace Unity.VisualScripting.Generated.Aot
 			// operand.
 			var aResult = (System.Boolean)aArg0;
 		
-			var aLocal0 = new StaticFunctionInvoker<UnityEngine.Object, System.Boolean>(null);
-			aLocal0.Invoke(null, aArg0);
-			aLocal0.Invoke(null);
+			var invoker = new StaticFunctionInvoker<UnityEngine.Object, System.Boolean>(null);
+			invoker.Invoke(null, aArg0);
+			invoker.Invoke(null);
 		}
 
 		[UnityEngine.Scripting.Preserve]
@@ -555,9 +555,9 @@ namespace Unity.VisualScripting.Generated.Aot
 			UnityEngine.Object aArg1 = null;
 			var aResult = aArg0 == aArg1;
 		
-			var aLocal0 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
-			aLocal0.Invoke(null, aArg0, aArg1);
-			aLocal0.Invoke(null);
+			var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
+			invoker.Invoke(null, aArg0, aArg1);
+			invoker.Invoke(null);
 		}
 
 		[UnityEngine.Scripting.Preserve]
@@ -567,9 +567,9 @@ namespace Unity.VisualScripting.Generated.Aot
 			UnityEngine.Object aArg1 = null;
 			var aResult = aArg0 != aArg1;
 		
-			var aLocal0 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
-			aLocal0.Invoke(null, aArg0, aArg1);
-			aLocal0.Invoke(null);
+			var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
+			invoker.Invoke(null, aArg0, aArg1);
+			invoker.Invoke(null);
 		}
 
 		[UnityEngine.Scripting.Preserve]
@@ -578,9 +578,9 @@ namespace Unity.VisualScripting.Generated.Aot
 			UnityEngine.Object aArg0 = null;
 			var aResult = (System.Boolean)aArg0;
 		
-			var aLocal0 = new StaticFunctionInvoker<UnityEngine.Object, System.Boolean>(null);
-			aLocal0.Invoke(null, aArg0);
-			aLocal0.Invoke(null);
+			var invoker = new StaticFunctionInvoker<UnityEngine.Object, System.Boolean>(null);
+			invoker.Invoke(null, aArg0);
+			invoker.Invoke(null);
 		}
 
 		[UnityEngine.Scripting.Preserve]
@@ -590,9 +590,9 @@ namespace Unity.VisualScripting.Generated.Aot
 			UnityEngine.Object aArg1 = null;
 			var aResult = aArg0 == aArg1;
 		
-			var aLocal0 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
-			aLocal0.Invoke(null, aArg0, aArg1);
-			aLocal0.Invoke(null);
+			var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
+			invoker.Invoke(null, aArg0, aArg1);
+			invoker.Invoke(null);
 		}
 
 		[UnityEngine.Scripting.Preserve]
@@ -602,9 +602,9 @@ namespace Unity.VisualScripting.Generated.Aot
 			UnityEngine.Object aArg1 = null;
 			var aResult = aArg0 != aArg1;
 		
-			var aLocal0 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
-			aLocal0.Invoke(null, aArg0, aArg1);
-			aLocal0.Invoke(null);
+			var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
+			invoker.Invoke(null, aArg0, aArg1);
+			invoker.Invoke(null);
 		}
 
 		[UnityEngine.Scripting.Preserve]
@@ -614,9 +614,9 @@ namespace Unity.VisualScripting.Generated.Aot
 			// Canvas follows the same pattern as the other UI types around it.
 			var aResult = (System.Boolean)aArg0;
 		
-			var aLocal0 = new StaticFunctionInvoker<UnityEngine.Object, System.Boolean>(null);
-			aLocal0.Invoke(null, aArg0);
-			aLocal0.Invoke(null);
+			var invoker = new StaticFunctionInvoker<UnityEngine.Object, System.Boolean>(null);
+			invoker.Invoke(null, aArg0);
+			invoker.Invoke(null);
 		}
 
 		[UnityEngine.Scripting.Preserve]
@@ -626,9 +626,9 @@ namespace Unity.VisualScripting.Generated.Aot
 			UnityEngine.Object aArg1 = null;
 			var aResult = aArg0 == aArg1;
 		
-			var aLocal0 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
-			aLocal0.Invoke(null, aArg0, aArg1);
-			aLocal0.Invoke(null);
+			var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
+			invoker.Invoke(null, aArg0, aArg1);
+			invoker.Invoke(null);
 		}
 
 		[UnityEngine.Scripting.Preserve]
@@ -638,9 +638,9 @@ namespace Unity.VisualScripting.Generated.Aot
 			UnityEngine.Object aArg1 = null;
 			var aResult = aArg0 != aArg1;
 		
-			var aLocal0 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
-			aLocal0.Invoke(null, aArg0, aArg1);
-			aLocal0.Invoke(null);
+			var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
+			invoker.Invoke(null, aArg0, aArg1);
+			invoker.Invoke(null);
 		}
 
 		[UnityEngine.Scripting.Preserve]
@@ -651,9 +651,9 @@ namespace Unity.VisualScripting.Generated.Aot
 			// components.
 			var aResult = (System.Boolean)aArg0;
 		
-			var aLocal0 = new StaticFunctionInvoker<UnityEngine.Object, System.Boolean>(null);
-			aLocal0.Invoke(null, aArg0);
-			aLocal0.Invoke(null);
+			var invoker = new StaticFunctionInvoker<UnityEngine.Object, System.Boolean>(null);
+			invoker.Invoke(null, aArg0);
+			invoker.Invoke(null);
 		}
 
 		[UnityEngine.Scripting.Preserve]
@@ -663,9 +663,9 @@ namespace Unity.VisualScripting.Generated.Aot
 			UnityEngine.Object aArg1 = null;
 			var aResult = aArg0 == aArg1;
 		
-			var aLocal0 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
-			aLocal0.Invoke(null, aArg0, aArg1);
-			aLocal0.Invoke(null);
+			var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
+			invoker.Invoke(null, aArg0, aArg1);
+			invoker.Invoke(null);
 		}
 
 		[UnityEngine.Scripting.Preserve]
@@ -675,9 +675,9 @@ namespace Unity.VisualScripting.Generated.Aot
 			UnityEngine.Object aArg1 = null;
 			var aResult = aArg0 != aArg1;
 		
-			var aLocal0 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
-			aLocal0.Invoke(null, aArg0, aArg1);
-			aLocal0.Invoke(null);
+			var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
+			invoker.Invoke(null, aArg0, aArg1);
+			invoker.Invoke(null);
 		}
 
 		[UnityEngine.Scripting.Preserve]
@@ -688,9 +688,9 @@ namespace Unity.VisualScripting.Generated.Aot
 			// UnityEngine.Object operand.
 			var aResult = (System.Boolean)aArg0;
 		
-			var aLocal0 = new StaticFunctionInvoker<UnityEngine.Object, System.Boolean>(null);
-			aLocal0.Invoke(null, aArg0);
-			aLocal0.Invoke(null);
+			var invoker = new StaticFunctionInvoker<UnityEngine.Object, System.Boolean>(null);
+			invoker.Invoke(null, aArg0);
+			invoker.Invoke(null);
 		}
 
 		[UnityEngine.Scripting.Preserve]
@@ -700,9 +700,9 @@ namespace Unity.VisualScripting.Generated.Aot
 			UnityEngine.Object aArg1 = null;
 			var aResult = aArg0 == aArg1;
 		
-			var aLocal0 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
-			aLocal0.Invoke(null, aArg0, aArg1);
-			aLocal0.Invoke(null);
+			var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
+			invoker.Invoke(null, aArg0, aArg1);
+			invoker.Invoke(null);
 		}
 
 		[UnityEngine.Scripting.Preserve]
@@ -712,9 +712,9 @@ namespace Unity.VisualScripting.Generated.Aot
 			UnityEngine.Object aArg1 = null;
 			var aResult = aArg0 != aArg1;
 		
-			var aLocal0 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
-			aLocal0.Invoke(null, aArg0, aArg1);
-			aLocal0.Invoke(null);
+			var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
+			invoker.Invoke(null, aArg0, aArg1);
+			invoker.Invoke(null);
 		}
 
 		[UnityEngine.Scripting.Preserve]
@@ -725,9 +725,9 @@ namespace Unity.VisualScripting.Generated.Aot
 			// UnityEngine.Object.
 			var aResult = (System.Boolean)aArg0;
 		
-			var aLocal0 = new StaticFunctionInvoker<UnityEngine.Object, System.Boolean>(null);
-			aLocal0.Invoke(null, aArg0);
-			aLocal0.Invoke(null);
+			var invoker = new StaticFunctionInvoker<UnityEngine.Object, System.Boolean>(null);
+			invoker.Invoke(null, aArg0);
+			invoker.Invoke(null);
 		}
 
 		[UnityEngine.Scripting.Preserve]
@@ -739,9 +739,9 @@ namespace Unity.VisualScripting.Generated.Aot
 			// types' comparisons do.
 			var aResult = aArg0 == aArg1;
 		
-			var aLocal0 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
-			aLocal0.Invoke(null, aArg0, aArg1);
-			aLocal0.Invoke(null);
+			var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
+			invoker.Invoke(null, aArg0, aArg1);
+			invoker.Invoke(null);
 		}
 
 	}
