@@ -55,9 +55,9 @@ public class SpawnEntities : MonoBehaviour
     Vector3 GetRandomPosition(Vector2 minBounds, Vector2 maxBounds)
     {
         float randomX = Random.Range(minBounds.x, maxBounds.x);
-        float randomZ = Random.Range(minBounds.y, maxBounds.y);
+        float randomY = Random.Range(minBounds.y, maxBounds.y);
         // The second bound is used as y, giving a position in the x-y plane.
-        return new Vector3(randomX, randomZ, 0f);
+        return new Vector3(randomX, randomY, 0f);
     }
 
     bool IsDistanceValid(Vector3 newPosition, List<Vector3> existingPositions, float minDistance)
